@@ -1,0 +1,572 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using System.Linq;
+
+namespace Valvotia
+{
+    public partial class Form1 : Form
+    {
+
+        /// <summary>
+        /// Runs on every selection: works out the node's depth, loads its two rich-text files and
+        /// sets which "add" menu items are enabled.
+        /// </summary>
+        private void treeView1_AfterSelect(Object sender, TreeViewEventArgs e)
+        {
+            this.treeView1.SelectedNode.BackColor = System.Drawing.Color.White;
+            citar.Text = "";
+            tesis.Text = "";
+            int n = 0;
+            int? x = -1;
+            try
+            {
+                // Each of these six blocks adds one to n only if that ancestor exists. Reaching
+                // past the root reads Parent as null and throws, and the empty catch swallows it.
+                // So n ends as the depth, 1 for a root up to 6. Deeper nodes still count as 6.
+                x = (e.Node.Index);
+                    // Index is a plain int, so HasValue is always true here. Only the exception
+                    // decides whether n grows.
+                    if (x.HasValue)
+                    {
+                        n = n + 1;
+                    }
+   
+                             
+            }
+            catch
+            {
+
+                
+            }
+            
+            try
+            {
+                 x = (e.Node.Parent.Index);
+                    if (x.HasValue)
+                    {
+                        n = n + 1;
+                    }
+            }
+            catch
+            {
+
+               
+            }
+            
+  try
+            {
+                 x = (e.Node.Parent.Parent.Index);
+                    if (x.HasValue)
+                    {
+                        n = n + 1;
+                    }
+            }
+            catch
+            {
+
+               
+            }
+    try
+            {
+                 x = (e.Node.Parent.Parent.Parent.Index);
+                    if (x.HasValue)
+                    {
+                        n = n + 1;
+                    }
+            }
+            catch
+            {
+
+                
+            }
+    try
+            {
+                 x = (e.Node.Parent.Parent.Parent.Parent.Index);
+                    if (x.HasValue)
+                    {
+                        n = n + 1;
+                    }
+            }
+            catch
+            {
+
+               
+            }
+   try
+            {
+                 x = (e.Node.Parent.Parent.Parent.Parent.Parent.Index);
+                    if (x.HasValue)
+                    {
+                        n = n + 1;
+                    }
+            }
+            catch
+            {
+
+               
+            }
+
+
+            if (n == 1)
+            {
+                int indexSeleccionado = e.Node.Index;
+                float altoTree = indexSeleccionado * 20;
+                // Root-level nodes keep the reference box read-only. Every deeper level below
+                // makes it editable.
+                citar.ReadOnly = true;
+
+            }
+            if (n == 2)
+            {
+                int indexCap = e.Node.Index;
+                int indexSeleccionado2 = e.Node.Parent.Index;
+                int indexSeleccionado = indexSeleccionado2 + indexCap;
+                float altoTree = indexSeleccionado * 20;
+                this.citar.ReadOnly = false;
+
+            }
+            if (n == 3)
+            {
+                int indexCap = e.Node.Index;
+                int indexSeleccionado2 = e.Node.Parent.Index;
+                int indexSeleccionado3 = e.Node.Parent.Parent.Index;
+                int indexSeleccionado = indexSeleccionado2 + indexCap + indexSeleccionado3;
+                float altoTree = indexSeleccionado * 20;
+                this.citar.ReadOnly = false;
+
+            }
+
+            if (n == 4)
+            {
+                int indexCap = e.Node.Index;
+                int indexSeleccionado2 = e.Node.Parent.Index;
+                int indexSeleccionado3 = e.Node.Parent.Parent.Index;
+                int indexSeleccionado4 = e.Node.Parent.Parent.Parent.Index;
+                int indexSeleccionado = indexSeleccionado2 + indexCap + indexSeleccionado3 + indexSeleccionado4;
+                float altoTree = indexSeleccionado * 20;
+                this.citar.ReadOnly = false;
+
+            }
+            if (n == 5)
+            {
+                int indexCap = e.Node.Index;
+                int indexSeleccionado2 = e.Node.Parent.Index;
+                int indexSeleccionado3 = e.Node.Parent.Parent.Index;
+                int indexSeleccionado4 = e.Node.Parent.Parent.Parent.Index;
+                int indexSeleccionado5 = e.Node.Parent.Parent.Parent.Parent.Index;
+                int indexSeleccionado = indexSeleccionado2 + indexCap + indexSeleccionado3 + indexSeleccionado4 + indexSeleccionado5;
+                float altoTree = indexSeleccionado * 20;
+                this.citar.ReadOnly = false;
+
+            }
+            if (n == 6)
+            {
+                int indexCap = e.Node.Index;
+                int indexSeleccionado2 = e.Node.Parent.Index;
+                int indexSeleccionado3 = e.Node.Parent.Parent.Index;
+                int indexSeleccionado4 = e.Node.Parent.Parent.Parent.Index;
+                int indexSeleccionado5 = e.Node.Parent.Parent.Parent.Parent.Index;
+                int indexSeleccionado6 = e.Node.Parent.Parent.Parent.Parent.Parent.Index;
+                int indexSeleccionado = indexSeleccionado2 + indexCap + indexSeleccionado3 + indexSeleccionado4 + indexSeleccionado5 + indexSeleccionado6;
+                float altoTree = indexSeleccionado * 20;
+                this.citar.ReadOnly = false;
+
+            }
+
+            numeronivel = n;
+            // The node Name must parse as a 16-bit integer, because it names the files. Any other
+            // Name throws here, outside any try.
+            numerodenodo = Convert.ToInt16(e.Node.Name);
+            try
+            {
+                string c;
+                // The reference file takes an "r" prefix and the body file has none. With
+                // numeroinvestigacion 3 and node 12, these are c:\valritec\texto3\r12.doc and
+                // c:\valritec\texto3\12.doc. Both are read as RTF whatever the extension.
+                c = "c:\\valritec\\" + "texto" + numeroinvestigacion + @"\r";
+                c = c + Convert.ToString(numerodenodo) + ".doc";
+                citar.LoadFile(c, RichTextBoxStreamType.RichText);
+                c = "c:\\valritec\\" + "texto" + numeroinvestigacion + @"\";
+                c = c + Convert.ToString(numerodenodo) + ".doc";
+                tesis.LoadFile(c, RichTextBoxStreamType.RichText);
+
+            }
+            catch (Exception)
+            {
+                // If either load fails, only the body is cleared. The reference box keeps whatever
+                // loaded before the failure.
+                this.tesis.Clear();
+                
+            }
+            // These enable checks run in sequence, and each later block overrides the earlier
+            // ones. The tag check decides the final state, and the level-1 check below always
+            // re-enables the items for roots.
+            if (numeronivel == 6)
+            { 
+                agregarCapítuloToolStripMenuItem.Enabled = false;
+                agregarCitaToolStripMenuItem.Enabled = false; agregarFiguraToolStripMenuItem.Enabled = false; agregarTablaToolStripMenuItem.Enabled = false;
+            }
+            else
+            {
+                agregarCapítuloToolStripMenuItem.Enabled = true;
+                agregarCitaToolStripMenuItem.Enabled = true; agregarFiguraToolStripMenuItem.Enabled = true; agregarTablaToolStripMenuItem.Enabled = true;
+            }
+            // Only nodes tagged "cap" can take children, except roots.
+            if (Convert.ToString(e.Node.Tag) != "cap")
+            {
+                agregarCapítuloToolStripMenuItem.Enabled = false;
+                agregarCitaToolStripMenuItem.Enabled = false; agregarFiguraToolStripMenuItem.Enabled = false; agregarTablaToolStripMenuItem.Enabled = false;
+                citar.Visible = true;
+            }
+            else
+            { 
+                agregarCapítuloToolStripMenuItem.Enabled = true;
+                agregarCitaToolStripMenuItem.Enabled = true; agregarFiguraToolStripMenuItem.Enabled = true; agregarTablaToolStripMenuItem.Enabled = true;
+            }
+
+
+            if(n == 1)
+            {
+                agregarCapítuloToolStripMenuItem.Enabled = true;
+                agregarCitaToolStripMenuItem.Enabled = true; agregarFiguraToolStripMenuItem.Enabled = true; agregarTablaToolStripMenuItem.Enabled = true;
+            }
+            // A non-empty tag reloads the reference file. An empty tag leaves both boxes blank.
+            if (Convert.ToString(e.Node.Tag) != "")
+            {
+                try
+                {
+                    string d;
+                    d = "c:\\valritec\\texto" + numeroinvestigacion + @"\r";
+                    d = d + Convert.ToString(numerodenodo) + ".doc";
+                    citar.LoadFile(d, RichTextBoxStreamType.RichText);
+
+                }
+                catch (Exception)
+                {
+
+                }
+            }
+            else
+            {
+                citar.Text = "";
+                tesis.Text = "";
+                    
+            }
+            // Kept so other handlers know the current node without reading the tree again.
+            this.nodoseleccionado = this.treeView1.SelectedNode;
+
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+       
+
+            
+            // Goes through the clipboard so the title text keeps its formatting. This replaces
+            // whatever the user had on the clipboard.
+            this.titulol.SelectAll();
+            this.titulol.Copy();
+            this.tesis.Paste();
+            this.titulo2.SelectAll();
+            this.titulo2.Copy();
+            this.tesis.Paste();
+        }
+
+        private void expandirArbolToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.treeView1.ExpandAll();
+        }
+
+        private void comprimirArbolToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.treeView1.CollapseAll();
+        }
+
+        private void Form1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            
+            SendKeys.Send("");
+        }
+
+        private void expanderArbolToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            this.treeView1.ExpandAll();
+        }
+
+        private void contraerArbolToolStripMenuItem1_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void menuStrip1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void menuStrip1_MenuDeactivate(object sender, EventArgs e)
+        {
+            // Shows panel4 again once the menu closes.
+            this.panel4.Visible = true;
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+            string c;
+            c = "c:\\valritec\\";
+            c = c + "apa1.doc";
+        }
+
+        private void button7_Click(object sender, EventArgs e)
+        {
+            // -2 is the value meaning no node is selected. Without this check, saving would write
+            // files named after -2.
+            if (numerodenodo != -2)
+            {
+                string c;
+                c = "c:\\valritec\\texto" + numeroinvestigacion + @"\r";
+                c = c + Convert.ToString(numerodenodo) + ".doc";
+                // Uses the same naming as the load in treeView1_AfterSelect. Change both together
+                // or saved text will not reload.
+                citar.SaveFile(c, RichTextBoxStreamType.RichText);
+                c = "c:\\valritec\\texto" + numeroinvestigacion + @"\";
+                c = c + Convert.ToString(numerodenodo) + ".doc";
+                tesis.SaveFile(c, RichTextBoxStreamType.RichText);
+            }
+
+        }
+
+        private void button8_Click(object sender, EventArgs e)
+        {
+
+
+            // Saves only the reference file and has no -2 check, unlike button7_Click.
+            string c;
+            c = "c:\\valritec\\texto" + numeroinvestigacion + @"\r";
+            c = c + Convert.ToString(numerodenodo) + ".doc";
+            citar.SaveFile(c, RichTextBoxStreamType.RichText);
+        }
+
+        private void agregarCitaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // imagennodo and ntipo must be set before the shared add handler runs, because it
+            // reads them to choose the icon and the tag. The tag values ("cap", "cit", "fig",
+            // "tab") are the ones treeView1_AfterSelect compares against.
+            imagennodo = 1;
+            ntipo = "cit";
+            agregarToolStripMenuItem_Click(null, null);
+            
+        }
+
+        private void agregarCapítuloToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string tituloo;
+            string mensaje = "Seguro que deseas agregar un capítulo? (si lo agregas ya no lo puedes eliminar...)";
+            tituloo = "Capítulo ";
+            if (MessageBox.Show(mensaje, tituloo, MessageBoxButtons.OKCancel) == DialogResult.OK)
+            {
+                imagennodo = 0;
+                ntipo = "cap";
+                agregarToolStripMenuItem_Click(null, null);
+            }
+        }
+
+        private void agregarFiguraToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Cleared first, so a figure or table is not filled from content left on the
+            // clipboard.
+            Clipboard.Clear();
+            imagennodo = 2;
+            ntipo = "fig";
+            agregarToolStripMenuItem_Click(null, null);
+        }
+
+        private void agregarTablaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Clipboard.Clear();
+            imagennodo = 3;
+            ntipo = "tab";
+            agregarToolStripMenuItem_Click(null, null);
+        }
+
+        private void cambiarEstiloToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            fontDialog1.ShowDialog();
+            tesis.SelectionFont = fontDialog1.Font;
+        }
+
+        private void cambiarColorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            colorDialog1.ShowDialog();
+            tesis.SelectionColor = colorDialog1.Color;
+        }
+
+        private void cambiarColorDeFondoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            colorDialog1.ShowDialog();
+            tesis.SelectionBackColor = colorDialog1.Color;
+        }
+        /// <summary>
+        /// Appends the title to the reference in the title box's font, then switches to the place
+        /// font. It ends with ". " unless a flag or a trailing question mark says otherwise.
+        /// </summary>
+        void tituloOK(NewNode n)
+        {
+             // Stays true only if no rule has already supplied the closing punctuation.
+             bool a = true;
+            // Copy and paste keep the title's rich formatting. This overwrites the clipboard.
+            n.ttitulo.SelectAll();
+            n.ttitulo.Copy();
+            citar.AppendText(" ");
+            citar.SelectionFont = n.ttitulo.Font;
+            citar.Paste();
+            citar.SelectionFont = n.tciudad.Font;
+            
+            if (n.esrevista == true)
+            {
+                citar.AppendText(", ");
+                // esrevista and sinpunto are one-shot flags. They are reset here, so each applies
+                // to a single title.
+                n.esrevista = false;
+                a = false;
+            }
+            if (n.sinpunto == true)
+            {
+                citar.AppendText("");
+                n.sinpunto = false;
+                a = false;
+            }
+            // The text cannot be empty here, because a space was appended above. 63 is '?', and a
+            // title ending in it gets only a space, not ". ".
+            int ascii = System.Convert.ToInt16(this.citar.Text[this.citar.Text.Length - 1]);
+            if (ascii == 63)
+            {
+                citar.AppendText(" ");
+                a = false;
+            }
+            if (a == true)
+            {
+                citar.AppendText(". ");
+            }
+        }
+        /// <summary>
+        /// Appends edition, place and publisher. "No disponible" marks a missing place part, and
+        /// the branches choose which of city, state and country appear.
+        /// </summary>
+        void lugarOK()
+        {
+            string toke = ": ";
+            string pu = ". ";
+            
+            // Type 3_5 ends with a space instead of ". ".
+            if (NewNode.tiporef == "3_5")
+            {
+                pu = " ";
+            }
+            // These reference types drop the colon before the publisher and end with "." and no
+            // space.
+            if (NewNode.tiporef == "4_3" || NewNode.tiporef == "4_4" || NewNode.tiporef == "5_0" || NewNode.tiporef == "5_1" || NewNode.tiporef == "5_2" ||
+                NewNode.tiporef == "5_3" || NewNode.tiporef == "5_4" || NewNode.tiporef == "5_5" || NewNode.tiporef == "5_6" || NewNode.tiporef == "5_7" ||
+                NewNode.tiporef == "6_2" || NewNode.tiporef == "6_12" || NewNode.tiporef == "7_0" || NewNode.tiporef == "7_1")
+            {
+                toke = "";
+                pu = ".";
+            }
+            if (NewNode.medicion != "")
+            {
+                // This rewrites the shared static field. Edition "2" becomes "(2). ", and calling
+                // again without resetting it would wrap it twice.
+                NewNode.medicion = "(" + NewNode.medicion + "). ";
+            }
+
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais == "No disponible")
+            {
+                citar.AppendText(NewNode.medicion + " " + toke + NewNode.meditorial + pu);
+            }
+
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible")
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mpais + toke + NewNode.meditorial + pu);
+            }
+
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible")
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+            }
+
+            if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible"))
+            {
+                // Example: city Madrid, no state, country España and publisher X give " Madrid,
+                // España: X. " (starting with the empty edition).
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+
+            }
+
+            if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais == "No disponible"))
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + toke + NewNode.meditorial + pu);
+
+            }
+
+            if ((NewNode.mlugared != "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais != "No disponible"))
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + ", " + NewNode.mpais + toke +
+                                           NewNode.meditorial + pu);
+            }
+        }
+        /// <summary>
+        /// The same as lugarOK, but without the 3_5 rule, so the ending is always ". " or ".".
+        /// </summary>
+        void lugarOK2()
+        {
+            string toke = ": ";
+            string pu = ". ";
+            if (NewNode.tiporef == "4_3" || NewNode.tiporef == "4_4" || NewNode.tiporef == "5_0" || NewNode.tiporef == "5_1" || NewNode.tiporef == "5_2" ||
+                NewNode.tiporef == "5_3" || NewNode.tiporef == "5_4" || NewNode.tiporef == "5_5" || NewNode.tiporef == "5_6" || NewNode.tiporef == "5_7" ||
+                NewNode.tiporef == "6_2" || NewNode.tiporef == "6_12" || NewNode.tiporef == "7_0" || NewNode.tiporef == "7_1")
+            {
+                toke = "";
+                pu = ".";
+            }
+            if (NewNode.medicion != "")
+            {
+                NewNode.medicion = "(" + NewNode.medicion + "). ";
+            }
+            
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais == "No disponible")
+            {
+                citar.AppendText(NewNode.medicion + " " + toke + NewNode.meditorial + pu);
+            }
+
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible")
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mpais + toke + NewNode.meditorial + pu);
+            }
+
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible")
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+            }
+
+            if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible"))
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+
+            }
+
+            if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais == "No disponible"))
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + toke + NewNode.meditorial + pu);
+
+            }
+
+            if ((NewNode.mlugared != "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais != "No disponible"))
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + ", " + NewNode.mpais + toke +
+                                           NewNode.meditorial + pu);
+            }
+        }
+        }
+}

@@ -1,0 +1,35 @@
+	namespace Valvotia.Properties {
+		[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+		internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+			
+			private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+			
+			public static Settings Default {
+				get {
+					return defaultInstance;
+				}
+			}
+			
+			[global::System.Configuration.ApplicationScopedSettingAttribute()]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			[global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+			[global::System.Configuration.DefaultSettingValueAttribute("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=C:\\valritec\\base1.mdb")]
+			public string base1ConnectionString {
+				get {
+					return ((string)(this["base1ConnectionString"]));
+				}
+			}
+			
+			[global::System.Configuration.ApplicationScopedSettingAttribute()]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			[global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+			[global::System.Configuration.DefaultSettingValueAttribute("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=\"|DataDirectory|\\Copia de valvotia\\base1" +
+					".mdb\";Persist Security Info=True")]
+			public string base1ConnectionString1 {
+				get {
+					return ((string)(this["base1ConnectionString1"]));
+				}
+			}
+		}
+	}
