@@ -1,14 +1,208 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Linq;
+using Microsoft.VisualBasic;
 
 namespace Valvotia
 {
     public partial class Form1 : Form
     {
+        int numeroinvestigacion = 1;
+        int numeronivel = 0;
+        // -2 es la raíz, o ningún nodo.
+        int numerodenodo = -2;
+        int imagennodo = 0;
+        int vnumregistro = 0;
+        string ntipo = "";
+        string nombretesis = "";
+        string conexion = Properties.Settings.Default.base1ConnectionString;
+        string apellidoautor = "";
+        string sinapellido = "";
+        string apellidocitasolo = "";
+        string apellidoscita = "";
+        string apellidocita = "";
+        string primerapellidosinespacio = "";
+        TreeNode nodoseleccionado;
+        OleDbConnection datosregistro;
+        OleDbConnection datosregistro1;
+        OleDbDataAdapter datosregistroadap;
+        OleDbDataAdapter datosregistroadap1;
+        DataTable datostabla = new DataTable();
+        DataTable datostabla1 = new DataTable();
+        DataTable datostabla2 = new DataTable();
+        DataTable datostabla3 = new DataTable();
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Al abrir la ventana abre la investigación guardada en la tabla investigacion. En cada
+        /// llamada lee datos1..datos5 en orden n0..n5 y cuelga cada fila bajo la raíz.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // Las recargas llaman con sender null; sólo el evento Load trae la ventana.
+            if (sender != null)
+            {
+                string consulta = "Select * FROM investigacion";
+                datosregistro1 = new OleDbConnection(conexion);
+                datosregistro1.Open();
+                datosregistroadap1 = new OleDbDataAdapter(consulta, datosregistro1);
+                datostabla3.Clear();
+                datosregistroadap1.Fill(datostabla3);
+                datosregistro1.Close();
+                numeroinvestigacion = Convert.ToInt16(datostabla3.Rows[0][1]);
+                ToolStripMenuItem[] investigaciones = { investigación1ToolStripMenuItem, investigación2ToolStripMenuItem,
+                    investigación3ToolStripMenuItem, investigación4ToolStripMenuItem, investigación5ToolStripMenuItem };
+                investigaciones[numeroinvestigacion - 1].Checked = true;
+                inicializar();
+            }
+
+            string ordenar = "Select * FROM datos" + numeroinvestigacion + " order by n0, n1, n2, n3, n4, n5";
+            datosregistro = new OleDbConnection(conexion);
+            datosregistro.Open();
+            datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
+            datostabla1.Clear();
+            datosregistroadap.Fill(datostabla1);
+            datosregistro.Close();
+
+            // Una fila con k columnas n llenas es un nodo de nivel k bajo la raíz. Por el orden de
+            // la consulta su padre es el último nodo puesto en el nivel k - 1.
+            TreeNode[] ultimo = new TreeNode[7];
+            ultimo[0] = treeView1.Nodes[0];
+            foreach (DataRow fila in datostabla1.Rows)
+            {
+                int nivel = 0;
+                while (nivel < 6 && fila[nivel] != DBNull.Value)
+                {
+                    nivel = nivel + 1;
+                }
+                int imagen = Convert.ToInt32(fila["imagen"]);
+                TreeNode nodo = new TreeNode(Convert.ToString(fila["texto"]), imagen, imagen);
+                nodo.Name = Convert.ToString(fila["numregistro"]);
+                nodo.Tag = Convert.ToString(fila["tiporef"]);
+                ultimo[nivel - 1].Nodes.Add(nodo);
+                ultimo[nivel] = nodo;
+            }
+            treeView1.ExpandAll();
+        }
+
+        /// <summary>
+        /// Deja el árbol sólo con la raíz de la investigación actual y vacía los textos.
+        /// </summary>
+        private void inicializar()
+        {
+            nombretesis = "Investigación " + numeroinvestigacion;
+            numerodenodo = -2;
+            citar.Clear();
+            tesis.Clear();
+            treeView1.Nodes.Clear();
+            TreeNode raiz = new TreeNode();
+            raiz.Name = "-2";
+            raiz.Text = nombretesis;
+            treeView1.Nodes.Add(raiz);
+        }
+
+        /// <summary>
+        /// Agrega un hijo del nodo seleccionado del tipo ntipo con la imagen imagennodo. Una cita
+        /// pide antes sus datos en NewNode y al final arma su referencia en citar.
+        /// </summary>
+        private void agregarToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            TreeNode padre = treeView1.SelectedNode;
+            NewNode nn = null;
+            if (ntipo == "cit")
+            {
+                nn = new NewNode();
+                ocultargroupbox(nn);
+                if (nn.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+            }
+            string texto = Interaction.InputBox("Escribe el nombre", "Agregar", "");
+            if (texto == "")
+            {
+                return;
+            }
+
+            // El número de registro nombra los archivos del nodo: el mayor guardado más uno.
+            string sql = "Select max(numregistro) FROM datos" + numeroinvestigacion;
+            DataTable maximo = new DataTable();
+            datosregistro = new OleDbConnection(conexion);
+            datosregistro.Open();
+            datosregistroadap = new OleDbDataAdapter(sql, datosregistro);
+            datosregistroadap.Fill(maximo);
+            datosregistro.Close();
+            int numero = 1;
+            if (maximo.Rows[0][0] != DBNull.Value)
+            {
+                numero = Convert.ToInt32(maximo.Rows[0][0]) + 1;
+            }
+
+            TreeNode nodo = new TreeNode(texto, imagennodo, imagennodo);
+            nodo.Name = Convert.ToString(numero);
+            nodo.Tag = ntipo;
+            padre.Nodes.Add(nodo);
+
+            // n0..n5 guardan los índices del camino desde la raíz; los que sobran quedan en NULL.
+            object[] camino = { DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value };
+            for (TreeNode t = nodo; t.Parent != null; t = t.Parent)
+            {
+                camino[t.Level - 1] = t.Index;
+            }
+            sql = "insert into datos" + numeroinvestigacion + " (n0, n1, n2, n3, n4, n5, imagen, texto, numregistro, tiporef, ApAutor)"
+                + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            datosregistro = new OleDbConnection(conexion);
+            datosregistro.Open();
+            datosregistroadap = new OleDbDataAdapter(sql, datosregistro);
+            foreach (object n in camino)
+            {
+                datosregistroadap.SelectCommand.Parameters.AddWithValue("?", n);
+            }
+            datosregistroadap.SelectCommand.Parameters.AddWithValue("?", imagennodo);
+            datosregistroadap.SelectCommand.Parameters.AddWithValue("?", texto);
+            datosregistroadap.SelectCommand.Parameters.AddWithValue("?", numero);
+            datosregistroadap.SelectCommand.Parameters.AddWithValue("?", ntipo);
+            datosregistroadap.SelectCommand.Parameters.AddWithValue("?", "");
+            datostabla.Clear();
+            datosregistroadap.Fill(datostabla);
+            datosregistro.Close();
+            // La selección fija numerodenodo, que nombra los archivos de la cita.
+            treeView1.SelectedNode = nodo;
+
+            if (nn != null)
+            {
+                funcionautores(nn);
+                if (NewNode.tiporef.StartsWith("1_"))
+                {
+                    // En las publicaciones periódicas el artículo va antes del nombre de la revista.
+                    citar.AppendText(nn.tarticulo.Text + ".");
+                    nn.esrevista = true;
+                    tituloOK(nn);
+                    citar.SelectionFont = nn.tnumerovolumen.Font;
+                    citar.AppendText(nn.tnumerovolumen.Text);
+                    citar.SelectionFont = nn.tciudad.Font;
+                    citar.AppendText(", " + nn.tpaginas.Text + ".");
+                }
+                else
+                {
+                    tituloOK(nn);
+                    datosedit(nn);
+                    lugarOK();
+                }
+                button8_Click(null, null);
+                primerapellidosinespacio = apellidoautor.Trim().Split(' ')[0];
+                gbcita.Visible = true;
+                deshabilitaropciones();
+            }
+        }
 
         /// <summary>
         /// Runs on every selection: works out the node's depth, loads its two rich-text files and
@@ -298,7 +492,7 @@ namespace Valvotia
 
         private void contraerArbolToolStripMenuItem1_Click_1(object sender, EventArgs e)
         {
-
+            this.treeView1.CollapseAll();
         }
 
         private void menuStrip1_Click(object sender, EventArgs e)

@@ -252,6 +252,7 @@ namespace Valvotia
             this.toolTip1.SetToolTip(this.radioButton4, "Artículo de boletín informativo");
             this.radioButton4.UseVisualStyleBackColor = true;
             this.radioButton4.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged);
+            this.radioButton4.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged_1);
             // 
             // radioButton5
             // 
@@ -628,6 +629,7 @@ namespace Valvotia
             this.bagregarautor.Text = "Agregar autor";
             this.bagregarautor.UseVisualStyleBackColor = false;
             this.bagregarautor.Click += new System.EventHandler(this.bagregarautor_Click);
+            this.bagregarautor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.bagregarautor_KeyDown);
             // 
             // tnombreautor1
             // 
@@ -855,6 +857,7 @@ namespace Valvotia
             this.tpaginas.Name = "tpaginas";
             this.tpaginas.Size = new System.Drawing.Size(79, 20);
             this.tpaginas.TabIndex = 41;
+            this.tpaginas.Leave += new System.EventHandler(this.tpaginas_Leave);
             // 
             // lestacion
             // 
@@ -945,6 +948,7 @@ namespace Valvotia
             this.tanioed2.Name = "tanioed2";
             this.tanioed2.Size = new System.Drawing.Size(77, 20);
             this.tanioed2.TabIndex = 34;
+            this.tanioed2.Leave += new System.EventHandler(this.tanioed2_Leave);
             // 
             // tmes
             // 

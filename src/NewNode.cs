@@ -1,5 +1,6 @@
 	using System;
 	using System.Windows.Forms;
+	using System.Data;
 	using System.Data.OleDb;
 
 	namespace Valvotia {
@@ -57,6 +58,122 @@
 			static public bool mopcionconautor = false;
 			static public bool mopcionsinautor = false;
 			static public bool mopcionautorcorporativo = false;
+
+			string conexion = Properties.Settings.Default.base1ConnectionString;
+			OleDbConnection datosregistro;
+			OleDbDataAdapter datosregistroadap;
+			DataTable datostablanombreautor = new DataTable();
+			DataTable datostablaapellidoautor1 = new DataTable();
+
+			public NewNode()
+			{
+				InitializeComponent();
+			}
+
+			/// <summary>
+			/// Las listas de nombres y apellidos se llenan con los ya registrados.
+			/// </summary>
+			void NewNode_Load(object sender, EventArgs e)
+			{
+				llenarcombonombreautor();
+				llenarcomboapellidoautor();
+			}
+
+			/// <summary>
+			/// Los campos de lugar que no se visitaron llegan también como "No disponible".
+			/// </summary>
+			void btnSubmit_Click(object sender, EventArgs e)
+			{
+				cbciudad_Leave(sender, e);
+				cbestado_Leave(sender, e);
+				cbpais_Leave(sender, e);
+				DialogResult = DialogResult.OK;
+			}
+
+			/// <summary>
+			/// Agrega una fila a dg1: nombre, apellidos, lo que va entre paréntesis tras el autor
+			/// (la función si su lista se muestra, si no el año) y "JR" si es Junior.
+			/// </summary>
+			void bagregarautor_Click(object sender, EventArgs e)
+			{
+				string funcion = tanioed2.Text;
+				if (cbfuncion.Visible == true) { funcion = cbfuncion.Text; }
+				string junior = "";
+				if (checkBox1.Checked == true) { junior = "JR"; }
+				dg1.Rows.Add(cbnombreautor1.Text, cbapellidos1.Text, funcion, junior);
+			}
+
+			/// <summary>
+			/// Muestra sólo la lista de tipos de la categoría elegida: combo1 para el índice 0, etc.
+			/// </summary>
+			void comboprincipal_SelectedIndexChanged(object sender, EventArgs e)
+			{
+				ComboBox[] combos = { combo1, combo2, combo3, combo4, combo5, combo6, combo7, combo8, combo9 };
+				for (int i = 0; i < combos.Length; i++) { combos[i].Visible = (i == comboprincipal.SelectedIndex); }
+			}
+
+			void combo1_SelectedIndexChanged(object sender, EventArgs e)
+			{
+			}
+
+			void combo1_SelectionChangeCommitted(object sender, EventArgs e) { elegirtipo(1, combo1); }
+			void combo2_SelectionChangeCommitted(object sender, EventArgs e) { elegirtipo(2, combo2); }
+			void combo3_SelectionChangeCommitted(object sender, EventArgs e) { elegirtipo(3, combo3); }
+			void combo4_SelectionChangeCommitted(object sender, EventArgs e) { elegirtipo(4, combo4); }
+			void combo5_SelectionChangeCommitted(object sender, EventArgs e) { elegirtipo(5, combo5); }
+			void combo6_SelectionChangeCommitted(object sender, EventArgs e) { elegirtipo(6, combo6); }
+			void combo7_SelectionChangeCommitted(object sender, EventArgs e) { elegirtipo(7, combo7); }
+			void combo8_SelectionChangeCommitted(object sender, EventArgs e) { elegirtipo(8, combo8); }
+			void combo9_SelectionChangeCommitted(object sender, EventArgs e) { elegirtipo(9, combo9); }
+
+			/// <summary>
+			/// tiporef queda como "<combo>_<índice>", p. ej. "3_5". Se oculta el ejemplo, que tapa
+			/// gbfechas, y se muestran los datos del tipo: las publicaciones periódicas (combo1)
+			/// piden artículo, volumen y páginas; las demás, los datos editoriales.
+			/// </summary>
+			void elegirtipo(int numero, ComboBox combo)
+			{
+				tiporef = numero + "_" + combo.SelectedIndex;
+				ejemplo.Visible = false;
+				gbtipoautor.Visible = true;
+				gbtitulo.Visible = true;
+				gbfechas.Visible = true;
+				gbarticulo.Visible = (numero == 1);
+				gbvolpag.Visible = (numero == 1);
+				gbeditorial.Visible = (numero != 1);
+			}
+
+			/// <summary>
+			/// Los campos visibles se copian a sus gemelos ocultos, que son los que se leen al armar
+			/// la referencia. Un lugar vacío queda como "No disponible", la marca que lugarOK busca.
+			/// </summary>
+			void cbtitulo_Leave(object sender, EventArgs e)
+			{
+				ttitulo.Text = cbtitulo.Text;
+			}
+
+			void cbciudad_Leave(object sender, EventArgs e)
+			{
+				if (cbciudad.Text == "") { cbciudad.Text = "No disponible"; }
+				tciudad.Text = cbciudad.Text;
+			}
+
+			void cbestado_Leave(object sender, EventArgs e)
+			{
+				if (cbestado.Text == "") { cbestado.Text = "No disponible"; }
+				testado.Text = cbestado.Text;
+			}
+
+			void cbpais_Leave(object sender, EventArgs e)
+			{
+				if (cbpais.Text == "") { cbpais.Text = "No disponible"; }
+				tpais.Text = cbpais.Text;
+			}
+
+			void cbeditorial_Leave(object sender, EventArgs e)
+			{
+				teditorial.Text = cbeditorial.Text;
+			}
 
 			/// <summary>
 			/// Each date-format radio button shows only the inputs its format needs. CheckedChanged

@@ -256,6 +256,7 @@ namespace Valvotia
                         MessageBox.Show("Nodo Borrado");
                         n = true;
                         treeView1.SelectedNode.Remove();
+                        ejecutarsql("Delete * FROM datos" + numeroinvestigacion + " where n0 =" + z0 + " and n1 = " + z1 + " and n2 = " + z2);
 
                     }
                     else
@@ -390,6 +391,7 @@ namespace Valvotia
                         MessageBox.Show("Nodo Borrado");
                         n = true;
                         treeView1.SelectedNode.Remove();
+                        ejecutarsql("Delete * FROM datos" + numeroinvestigacion + " where n0 =" + z0 + " and n1 = " + z1 + " and n2 = " + z2 + " and n3 = " + z3);
 
                     }
                     else
@@ -522,6 +524,7 @@ namespace Valvotia
                         MessageBox.Show("Nodo Borrado");
                         n = true;
                         treeView1.SelectedNode.Remove();
+                        ejecutarsql("Delete * FROM datos" + numeroinvestigacion + " where n0 =" + z0 + " and n1 = " + z1 + " and n2 = " + z2 + " and n3 = " + z3 + " and n4 = " + z4);
 
                     }
                     else
