@@ -37,6 +37,7 @@ public class CitaTests
         EnSta(() =>
         {
             PrepararCarpeta();
+            NewNode.mpaginas = "";
             Nodo("Capítulo 1", 1, "cap", 0);
             using (Form1 f = Abrir())
             {

@@ -1,0 +1,202 @@
+using System.Linq;
+using System.Windows.Forms;
+using Valvotia;
+using Xunit;
+using static Prueba;
+
+/// <summary>Las reglas con que se arma una referencia y su cita en el texto.</summary>
+public class ReglasTests
+{
+    /// <summary>Un NewNode con autores agregados con su botón: nombre, apellidos, año, Junior.</summary>
+    static NewNode Autores(params object[] datos)
+    {
+        NewNode n = new NewNode();
+        n.Show();
+        Control<RadioButton>(n, "rbautor").Checked = true;
+        for (int i = 0; i < datos.Length; i += 4)
+        {
+            Control<ComboBox>(n, "cbnombreautor1").Text = (string)datos[i];
+            Control<ComboBox>(n, "cbapellidos1").Text = (string)datos[i + 1];
+            Control<TextBox>(n, "tanioed2").Text = (string)datos[i + 2];
+            Control<CheckBox>(n, "checkBox1").Checked = (bool)datos[i + 3];
+            Control<Button>(n, "bagregarautor").PerformClick();
+        }
+        return n;
+    }
+
+    static string Autores(Form1 f, NewNode n)
+    {
+        RichTextBox citar = Control<RichTextBox>(f, "citar");
+        citar.Clear();
+        Llamar(f, "funcionautores", n);
+        return citar.Text;
+    }
+
+    static Form1 ConCita()
+    {
+        PrepararCarpeta();
+        Nodo("García 2001", 1, "cit", 0);
+        Form1 f = Abrir();
+        Seleccionar(f, 0);
+        return f;
+    }
+
+    [Fact]
+    public void FuncionautoresConUnoDosYVariosAutores()
+    {
+        EnSta(() =>
+        {
+            using (Form1 f = ConCita())
+            {
+                // El grupo de estilos se ve, para ver cuándo aparece el estilo 4.
+                Control<GroupBox>(f, "gbcita").Visible = true;
+                Assert.Equal("García, J. (2001). ", Autores(f, Autores("Juan", "García López", "2001", false)));
+                Assert.Equal("García López", Sql("select ApAutor from datos1").Rows[0][0]);
+                Assert.False(Control<RadioButton>(f, "rbcita4").Visible);
+                Assert.Equal("Smith, J. P., Jr.  (2001). ", Autores(f, Autores("John Paul", "Smith", "2001", true)));
+                Assert.Equal("", Autores(f, Autores("No disponible", "Nadie", "2001", false)));
+                Assert.Equal("García, J.  (2001) y Ruiz, A. (2002). ", Autores(f, Autores("Juan", "García", "2001", false, "Ana", "Ruiz", "2002", false)));
+                Assert.Equal("García y Ruiz", Campo(f, "apellidoscita"));
+                Assert.False(Control<RadioButton>(f, "rbcita4").Visible);
+                Assert.Equal("García, J., Ruiz, A. (2001) , Soto, P. (2001)  y Vega, L.  (2001). ",
+                    Autores(f, Autores("Juan", "García", "2001", false, "Ana", "Ruiz", "2001", false, "Pedro", "Soto", "2001", false, "Luis", "Vega", "2001", false)));
+                Assert.Equal("García, Ruiz, Soto y Vega", Campo(f, "apellidoscita"));
+                Assert.True(Control<RadioButton>(f, "rbcita4").Visible);
+            }
+        });
+    }
+
+    [Fact]
+    public void TituloOKCierraSegunRevistaOInterrogacion()
+    {
+        EnSta(() =>
+        {
+            using (Form1 f = ConCita())
+            {
+                RichTextBox citar = Control<RichTextBox>(f, "citar");
+                NewNode n = new NewNode();
+                n.ttitulo.Text = "Un libro";
+                citar.Text = "A.";
+                Llamar(f, "tituloOK", n);
+                Assert.Equal("A. Un libro. ", citar.Text);
+                n.esrevista = true;
+                citar.Text = "A.";
+                Llamar(f, "tituloOK", n);
+                Assert.Equal("A. Un libro, ", citar.Text);
+                Assert.False(n.esrevista);
+                n.ttitulo.Text = "¿Por qué?";
+                citar.Text = "A.";
+                Llamar(f, "tituloOK", n);
+                Assert.Equal("A. ¿Por qué? ", citar.Text);
+            }
+        });
+    }
+
+    /// <summary>Lo que lugarOK agrega con los datos editoriales que deja NewNode al registrar.</summary>
+    static string Lugar(Form1 f, string tipo, string ciudad, string estado, string pais, string edicion = "")
+    {
+        NewNode n = new NewNode();
+        n.Show();
+        n.cbciudad.Text = ciudad;
+        n.cbestado.Text = estado;
+        n.cbpais.Text = pais;
+        n.cbeditorial.Text = "Editorial X";
+        n.tedicion.Text = edicion;
+        Control<Button>(n, "btnSubmit").PerformClick();
+        NewNode.tiporef = tipo;
+        RichTextBox citar = Control<RichTextBox>(f, "citar");
+        citar.Clear();
+        Llamar(f, "datosedit", n);
+        Llamar(f, "lugarOK");
+        return citar.Text;
+    }
+
+    [Fact]
+    public void LugarOKSegunLosDatosDeLugarYElTipo()
+    {
+        EnSta(() =>
+        {
+            using (Form1 f = ConCita())
+            {
+                Assert.Equal(" Madrid, España: Editorial X. ", Lugar(f, "2_13", "Madrid", "", "España"));
+                Assert.Equal(" Madrid: Editorial X. ", Lugar(f, "2_13", "Madrid", "", ""));
+                Assert.Equal(" Austin, TX, EUA: Editorial X. ", Lugar(f, "2_13", "Austin", "TX", "EUA"));
+                Assert.Equal(" TX, EUA: Editorial X. ", Lugar(f, "2_13", "", "TX", "EUA"));
+                Assert.Equal(" España: Editorial X. ", Lugar(f, "2_13", "", "", "España"));
+                Assert.Equal(" : Editorial X. ", Lugar(f, "2_13", "", "", ""));
+                Assert.Equal("(2a. ed.).  Madrid: Editorial X. ", Lugar(f, "2_13", "Madrid", "", "", "2a. ed."));
+                Assert.Equal(" Madrid: Editorial X ", Lugar(f, "3_5", "Madrid", "", ""));
+                Assert.Equal(" MadridEditorial X.", Lugar(f, "5_0", "Madrid", "", ""));
+            }
+        });
+    }
+
+    [Fact]
+    public void CadaEstiloEscribeSuCitaEnElTexto()
+    {
+        EnSta(() =>
+        {
+            using (Form1 f = ConCita())
+            {
+                NewNode n = Autores("Juan", "García", "2001", false, "Ana", "Ruiz", "2001", false);
+                NewNode.manioed2 = "2001";
+                string[,] casos = { { "15", "1", "(García y Ruiz, 2001, p. 15)" }, { "", "1", "(García y Ruiz, 2001)" },
+                    { "15", "2", "García y Ruiz (2001)" }, { "15", "3", "García y Ruiz (2001) Escribir cita (p. 15) " } };
+                for (int i = 0; i < casos.GetLength(0); i++)
+                {
+                    NewNode.mpaginas = casos[i, 0];
+                    Autores(f, n);
+                    Control<GroupBox>(f, "gbcita").Visible = true;
+                    Control<RadioButton>(f, "rbcita" + casos[i, 1]).PerformClick();
+                    Assert.True(Control<Button>(f, "bcontinuar").Visible);
+                    Clic(f, "bcontinuar");
+                    Assert.Equal(casos[i, 2], Control<RichTextBox>(f, "tesis").Text);
+                }
+            }
+        });
+    }
+
+    [Fact]
+    public void ElMenuAgregarSoloSirveEnCapitulosYEnLaRaiz()
+    {
+        EnSta(() =>
+        {
+            PrepararCarpeta();
+            Nodo("Capítulo 1", 1, "cap", 0);
+            Nodo("Figura", 2, "fig", 0, 0);
+            using (Form1 f = Abrir())
+            {
+                ToolStripMenuItem cita = Menu(f, "agregarCitaToolStripMenuItem");
+                Assert.False(cita.Enabled);
+                Seleccionar(f);
+                Assert.True(cita.Enabled);
+                Seleccionar(f, 0, 0);
+                Assert.False(cita.Enabled);
+                Seleccionar(f, 0);
+                Assert.True(cita.Enabled);
+            }
+        });
+    }
+
+    [Fact]
+    public void LosNombresDeAutorSeGuardanUnaVezYLlenanLaLista()
+    {
+        EnSta(() =>
+        {
+            PrepararCarpeta();
+            NewNode n = new NewNode();
+            ComboBox nombre = Control<ComboBox>(n, "cbnombreautor1");
+            nombre.Text = "Juan";
+            Evento(nombre, "OnLeave");
+            Evento(nombre, "OnLeave");
+            nombre.Text = "Ana";
+            Evento(nombre, "OnLeave");
+            Assert.Equal(new object[] { "Juan", "Ana" }, Sql("select regnombreautor from tablanombreautor").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+            using (NewNode otro = new NewNode())
+            {
+                otro.Show();
+                Assert.Equal(new object[] { "Ana", "Juan" }, Control<ComboBox>(otro, "cbnombreautor1").Items.Cast<object>());
+            }
+        });
+    }
+}
