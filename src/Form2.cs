@@ -38,7 +38,6 @@ namespace Valvotia
             this.ClientSize = new System.Drawing.Size(400, 300);
             this.Cursor = System.Windows.Forms.Cursors.Cross;
             this.Name = "Form2";
-            this.Opacity = 0.5D;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Coloca la ventana sobre la zona y haz clic para capturar";
             this.TopMost = true;

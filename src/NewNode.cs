@@ -105,11 +105,13 @@
 
 			/// <summary>
 			/// Muestra sólo la lista de tipos de la categoría elegida: combo1 para el índice 0, etc.
+			/// gbfechas se muestra con el ejemplo encima, que sirve de vista previa de cada tipo.
 			/// </summary>
 			void comboprincipal_SelectedIndexChanged(object sender, EventArgs e)
 			{
 				ComboBox[] combos = { combo1, combo2, combo3, combo4, combo5, combo6, combo7, combo8, combo9 };
 				for (int i = 0; i < combos.Length; i++) { combos[i].Visible = (i == comboprincipal.SelectedIndex); }
+				gbfechas.Visible = true;
 			}
 
 			void combo1_SelectedIndexChanged(object sender, EventArgs e)

@@ -19,7 +19,8 @@ using Xunit;
 /// </summary>
 static class Prueba
 {
-    static readonly string esquema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../src/base1.sql");
+    static readonly string src = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../src/");
+    static readonly string esquema = src + "base1.sql";
 
     /// <summary>Corre la prueba en un hilo STA, como el programa, y relanza lo que falle.</summary>
     public static void EnSta(Action accion)
@@ -40,6 +41,16 @@ static class Prueba
         Directory.CreateDirectory(carpeta);
         Environment.CurrentDirectory = carpeta;
         Sql(File.ReadAllText(esquema));
+    }
+
+    /// <summary>Copia los ejemplos de src/ejemplos con los nombres que abre NewNode, como start.sh.</summary>
+    public static void CopiarEjemplos()
+    {
+        foreach (string f in Directory.GetFiles(src + "ejemplos", "*.rtf"))
+        {
+            string n = Path.GetFileNameWithoutExtension(f);
+            File.Copy(f, (n.StartsWith("9_") ? "c:\\valritec\\Ejemplos\\" : "c:\\valritec\\ejemplos\\") + n + ".doc");
+        }
     }
 
     /// <summary>Ejecuta SQL sobre la base de la carpeta de trabajo, con parámetros "?" en orden.</summary>
