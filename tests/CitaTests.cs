@@ -6,13 +6,13 @@ using static Prueba;
 
 public class CitaTests
 {
-    /// <summary>Llena NewNode como un usuario: un libro completo con los autores dados.</summary>
-    static void LlenarLibro(Form d, params string[] autores)
+    /// <summary>Llena NewNode como un usuario: categoría, tipo, año, autores, título y lugar.</summary>
+    static void Llenar(Form d, int categoria, int indice, params string[] autores)
     {
-        Control<ComboBox>(d, "comboprincipal").SelectedIndex = 1;
-        ComboBox tipo = Control<ComboBox>(d, "combo2");
+        Control<ComboBox>(d, "comboprincipal").SelectedIndex = categoria;
+        ComboBox tipo = Control<ComboBox>(d, "combo" + (categoria + 1));
         Assert.True(tipo.Visible);
-        tipo.SelectedIndex = 13;
+        tipo.SelectedIndex = indice;
         Evento(tipo, "OnSelectionChangeCommitted");
         Control<RadioButton>(d, "rbautor").Checked = true;
         Control<TextBox>(d, "tanioed2").Text = "2001";
@@ -43,7 +43,7 @@ public class CitaTests
             {
                 Seleccionar(f, 0);
                 Responder(() => Menu(f, "agregarCitaToolStripMenuItem").PerformClick(),
-                    d => LlenarLibro(d, "Juan", "García López", "Ana María", "Ruiz", "Pedro", "Soto"), Escribir("García 2001"));
+                    d => Llenar(d, 1, 13, "Juan", "García López", "Ana María", "Ruiz", "Pedro", "Soto"), Escribir("García 2001"));
 
                 Assert.Equal("García 2001", Nodo(f, 0, 0).Text);
                 string referencia = Control<RichTextBox>(f, "citar").Text;
@@ -59,6 +59,34 @@ public class CitaTests
                 Clic(f, "bcontinuar");
                 Assert.Equal("García et al., 2001", Control<RichTextBox>(f, "tesis").Text);
                 Assert.True(Control<TreeView>(f, "treeView1").Enabled);
+            }
+        });
+    }
+
+    [Fact]
+    public void AgregaCitaDeRevistaConArticuloVolumenYPaginas()
+    {
+        EnSta(() =>
+        {
+            PrepararCarpeta();
+            Nodo("Capítulo 1", 1, "cap", 0);
+            using (Form1 f = Abrir())
+            {
+                Seleccionar(f, 0);
+                Responder(() => Menu(f, "agregarCitaToolStripMenuItem").PerformClick(), d =>
+                {
+                    Control<TextBox>(d, "tarticulo").Text = "Aprendizaje y memoria";
+                    Control<TextBox>(d, "tnumerovolumen").Text = "15";
+                    Control<TextBox>(d, "tpaginas").Text = "120-135";
+                    Evento(Control<TextBox>(d, "tpaginas"), "OnLeave");
+                    Llenar(d, 0, 3, "Juan", "García");
+                }, Escribir("García 2001"));
+
+                Assert.Equal("García, J. (2001). Aprendizaje y memoria. Título del libro, 15, 120-135.", Control<RichTextBox>(f, "citar").Text);
+                Assert.False(Control<RadioButton>(f, "rbcita4").Visible);
+                Control<RadioButton>(f, "rbcita1").PerformClick();
+                Clic(f, "bcontinuar");
+                Assert.Equal("(García, 2001, p. 120-135)", Control<RichTextBox>(f, "tesis").Text);
             }
         });
     }
