@@ -133,11 +133,6 @@ static class Prueba
         return o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
     }
 
-    public static void Poner(object o, string nombre, object valor)
-    {
-        o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, valor);
-    }
-
     public static object Llamar(object o, string nombre, params object[] argumentos)
     {
         try
