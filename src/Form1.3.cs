@@ -404,8 +404,8 @@ namespace Valvotia
                 else
                 {
                     string ordenar;
-                    // At this depth only n1 and n2 appear in the filters. n0 is not part of them.
-                    ordenar = "update datos" + numeroinvestigacion + " set n2 = " + 200 + " where n1 =" + nivel1 + " and n2 = " + nivel2;
+                    // The filters carry the whole index path, n0 and n1, so other chapters stay untouched.
+                    ordenar = "update datos" + numeroinvestigacion + " set n2 = " + 200 + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 = " + nivel2;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -416,7 +416,7 @@ namespace Valvotia
                     int anterior;
                     anterior = nivel2 - 1;
 
-                    ordenar = "update datos" + numeroinvestigacion + " set n2 = " + nivel2 + " where n1 =" + nivel1 + " and n2 = " + anterior;
+                    ordenar = "update datos" + numeroinvestigacion + " set n2 = " + nivel2 + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 = " + anterior;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -424,7 +424,7 @@ namespace Valvotia
                     datosregistroadap.Fill(datostabla);
                     datosregistro.Close();
 
-                    ordenar = "update datos" + numeroinvestigacion + " set n2 = " + anterior + " where n1 =" + nivel1 + " and n2 = " + 200;
+                    ordenar = "update datos" + numeroinvestigacion + " set n2 = " + anterior + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 = " + 200;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -432,7 +432,7 @@ namespace Valvotia
                     datosregistroadap.Fill(datostabla);
                     datosregistro.Close();
 
-                    ordenar = "Select * FROM datos" + numeroinvestigacion + " where n1 =" + nivel1 + " and n2 = " + nivel2;
+                    ordenar = "Select * FROM datos" + numeroinvestigacion + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 = " + nivel2;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -511,8 +511,8 @@ namespace Valvotia
                 else
                 {
                     string ordenar;
-                    // Same three-step swap with the 200 parking slot, applied to n3 within n2.
-                    ordenar = "update datos" + numeroinvestigacion + " set n3 = " + 200 + " where n2 =" + nivel2 + " and n3 = " + nivel3;
+                    // Same three-step swap with the 200 parking slot, applied to n3 within the path n0..n2.
+                    ordenar = "update datos" + numeroinvestigacion + " set n3 = " + 200 + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 =" + nivel2 + " and n3 = " + nivel3;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -523,7 +523,7 @@ namespace Valvotia
                     int anterior;
                     anterior = nivel3 - 1;
 
-                    ordenar = "update datos" + numeroinvestigacion + " set n3 = " + nivel3 + " where n2 =" + nivel2 + " and n3 = " + anterior;
+                    ordenar = "update datos" + numeroinvestigacion + " set n3 = " + nivel3 + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 =" + nivel2 + " and n3 = " + anterior;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -531,7 +531,7 @@ namespace Valvotia
                     datosregistroadap.Fill(datostabla);
                     datosregistro.Close();
 
-                    ordenar = "update datos" + numeroinvestigacion + " set n3 = " + anterior + " where n2 =" + nivel2 + " and n3 = " + 200;
+                    ordenar = "update datos" + numeroinvestigacion + " set n3 = " + anterior + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 =" + nivel2 + " and n3 = " + 200;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -539,7 +539,7 @@ namespace Valvotia
                     datosregistroadap.Fill(datostabla);
                     datosregistro.Close();
 
-                    ordenar = "Select * FROM datos" + numeroinvestigacion + " where n2 =" + nivel2 + " and n3 = " + nivel3;
+                    ordenar = "Select * FROM datos" + numeroinvestigacion + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 =" + nivel2 + " and n3 = " + nivel3;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -621,8 +621,8 @@ namespace Valvotia
                 else
                 {
                     string ordenar;
-                    // Same three-step swap with the 200 parking slot, applied to n4 within n3.
-                    ordenar = "update datos" + numeroinvestigacion + " set n4 = " + 200 + " where n3 =" + nivel3 + " and n4 = " + nivel4;
+                    // Same three-step swap with the 200 parking slot, applied to n4 within the path n0..n3.
+                    ordenar = "update datos" + numeroinvestigacion + " set n4 = " + 200 + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 =" + nivel2 + " and n3 =" + nivel3 + " and n4 = " + nivel4;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -633,7 +633,7 @@ namespace Valvotia
                     int anterior;
                     anterior = nivel4 - 1;
 
-                    ordenar = "update datos" + numeroinvestigacion + " set n4 = " + nivel4 + " where n3 =" + nivel3 + " and n4 = " + anterior;
+                    ordenar = "update datos" + numeroinvestigacion + " set n4 = " + nivel4 + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 =" + nivel2 + " and n3 =" + nivel3 + " and n4 = " + anterior;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -641,7 +641,7 @@ namespace Valvotia
                     datosregistroadap.Fill(datostabla);
                     datosregistro.Close();
 
-                    ordenar = "update datos" + numeroinvestigacion + " set n4 = " + anterior + " where n3 =" + nivel3 + " and n4 = " + 200;
+                    ordenar = "update datos" + numeroinvestigacion + " set n4 = " + anterior + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 =" + nivel2 + " and n3 =" + nivel3 + " and n4 = " + 200;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);
@@ -649,7 +649,7 @@ namespace Valvotia
                     datosregistroadap.Fill(datostabla);
                     datosregistro.Close();
 
-                    ordenar = "Select * FROM datos" + numeroinvestigacion + " where n3 =" + nivel3 + " and n4 = " + nivel4;
+                    ordenar = "Select * FROM datos" + numeroinvestigacion + " where n0 =" + nivel0 + " and n1 =" + nivel1 + " and n2 =" + nivel2 + " and n3 =" + nivel3 + " and n4 = " + nivel4;
                     datosregistro = new OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new OleDbDataAdapter(ordenar, datosregistro);

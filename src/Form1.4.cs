@@ -59,8 +59,7 @@ namespace Valvotia
             {
                 // Tomar los indices de posición del nodo
                 int x1 = treeView1.SelectedNode.Parent.Parent.Index;
-                // Only the direct parent's index (x2) filters the swap. x1 is used only to find
-                // the node again after the reload.
+                // The whole path (x1, x2) filters the swap, so other chapters are left alone.
                 int x2 = treeView1.SelectedNode.Parent.Index;
                 y1 = treeView1.SelectedNode.Index;
                 //Obtenemos el indice del siguiente nodo hijo
@@ -72,7 +71,7 @@ namespace Valvotia
                 else
                 {
                     //Hace baja la investigacion un nivel
-                    intercambiarconsiguiente("n1", "n2", x2, y1);
+                    intercambiarconsiguiente("n0 =" + x1 + " and n1", "n2", x2, y1);
                     recargararbol();
                 }
                 //Selecciona el nodo sobre el que se trabajo
@@ -100,7 +99,7 @@ namespace Valvotia
                 else
                 {
                     //Hace baja la investigacion un nivel
-                    intercambiarconsiguiente("n2", "n3", x3, y2);
+                    intercambiarconsiguiente("n0 =" + x1 + " and n1 =" + x2 + " and n2", "n3", x3, y2);
                     recargararbol();
                 }
                 //Selecciona el nodo sobre el que se trabajo
@@ -117,7 +116,7 @@ namespace Valvotia
                 int x1 = treeView1.SelectedNode.Parent.Parent.Parent.Parent.Index;
                 int x2 = treeView1.SelectedNode.Parent.Parent.Parent.Index;
                 int x3 = treeView1.SelectedNode.Parent.Parent.Index;
-                // At level 6 the pair is n3/n4, and the filter is the direct parent's index x4.
+                // At level 6 the pair is n3/n4, filtered by the whole path x1..x4.
                 int x4 = treeView1.SelectedNode.Parent.Index;
                 y3 = treeView1.SelectedNode.Index;
                 //Obtenemos el indice del siguiente nodo hijo
@@ -129,7 +128,7 @@ namespace Valvotia
                 else
                 {
                     //Hace baja la investigacion un nivel
-                    intercambiarconsiguiente("n3", "n4", x4, y3);
+                    intercambiarconsiguiente("n0 =" + x1 + " and n1 =" + x2 + " and n2 =" + x3 + " and n3", "n4", x4, y3);
                     recargararbol();
                 }
                 //Selecciona el nodo sobre el que se trabajo
@@ -139,6 +138,7 @@ namespace Valvotia
         }
 
         //Intercambia el registro con el siguiente usando 200 como posición temporal y reordena la tabla
+        //columnapadre lleva delante el camino de los niveles de arriba, p. ej. "n0 =1 and n1"
         private void intercambiarconsiguiente(string columnapadre, string columna, int padre, int indice)
         {
             int siguiente = indice + 1;

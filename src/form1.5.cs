@@ -40,8 +40,8 @@ namespace Valvotia
                 // reselect the moved node.
                 nodoseleccionado = treeView1.SelectedNode;
 
-                // A top-level section has its rows removed by n0 alone, with no renumbering of its
-                // siblings.
+                // A top-level section has its rows removed by n0 alone, and the later siblings
+                // move up one index to close the gap.
                 if (numeronivel == 2) //Eliminación de una sección
                 {
                     MessageBox.Show("borrar nodo");
@@ -59,6 +59,15 @@ namespace Valvotia
                     datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                     datosregistro.Open();
                     datosregistroadap = new System.Data.OleDb.OleDbDataAdapter(consulta, datosregistro);
+                    datostabla.Clear();
+                    datosregistroadap.Fill(datostabla);
+                    datosregistro.Close();
+
+                    consulta = "update datos" + numeroinvestigacion + " set n0 = n0 - 1 where n0 > ?";
+                    datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
+                    datosregistro.Open();
+                    datosregistroadap = new System.Data.OleDb.OleDbDataAdapter(consulta, datosregistro);
+                    datosregistroadap.SelectCommand.Parameters.AddWithValue("?", z0);
                     datostabla.Clear();
                     datosregistroadap.Fill(datostabla);
                     datosregistro.Close();
@@ -263,8 +272,8 @@ namespace Valvotia
                     {
 
                         // This is the same park, shift and restore swap as at level 3, applied to
-                        // column n2. The WHERE clause filters on n1 and n2 only.
-                        string cambiar = "update datos" + numeroinvestigacion + " set n2 = " + 200 + " where n1 =" + z1 + " and n2 = " + z2;
+                        // column n2. The WHERE clause filters on the whole path n0, n1 and n2.
+                        string cambiar = "update datos" + numeroinvestigacion + " set n2 = " + 200 + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 = " + z2;
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                         datosregistro.Open();
@@ -277,7 +286,7 @@ namespace Valvotia
                         int v2 = z2 + 1;
                         // The next sibling (n2 = z2 + 1) moves down into the selected section's
                         // slot.
-                        cambiar = "update datos" + numeroinvestigacion + " set n2 = " + z2 + " where n1 =" + z1 + " and n2 = " + v2;
+                        cambiar = "update datos" + numeroinvestigacion + " set n2 = " + z2 + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 = " + v2;
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                         datosregistro.Open();
@@ -287,7 +296,7 @@ namespace Valvotia
                         datosregistro.Close();
 
 
-                        cambiar = "update datos" + numeroinvestigacion + " set n2 = " + (v2) + " where n1 =" + z1 + " and n2 = " + 200;
+                        cambiar = "update datos" + numeroinvestigacion + " set n2 = " + (v2) + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 = " + 200;
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                         datosregistro.Open();
@@ -296,7 +305,7 @@ namespace Valvotia
                         datosregistroadap.Fill(datostabla);
                         datosregistro.Close();
 
-                        string eliminar = "Select * FROM datos" + numeroinvestigacion + " where n1 =" + z1 + " and n2 = " + z2;
+                        string eliminar = "Select * FROM datos" + numeroinvestigacion + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 = " + z2;
 
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
@@ -397,9 +406,9 @@ namespace Valvotia
                     else
                     {
 
-                        // This is the same swap on column n3, filtered by n2 and n3, with 200 as
+                        // This is the same swap on column n3, filtered by the path n0..n3, with 200 as
                         // the parking value.
-                        string cambiar = "update datos" + numeroinvestigacion + " set n3 = " + 200 + " where n2 =" + z2 + " and n3 = " + z3;
+                        string cambiar = "update datos" + numeroinvestigacion + " set n3 = " + 200 + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 =" + z2 + " and n3 = " + z3;
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                         datosregistro.Open();
@@ -410,7 +419,7 @@ namespace Valvotia
 
 
                         int v3 = z3 + 1;
-                        cambiar = "update datos" + numeroinvestigacion + " set n3 = " + z3 + " where n2 =" + z2 + " and n3 = " + v3;
+                        cambiar = "update datos" + numeroinvestigacion + " set n3 = " + z3 + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 =" + z2 + " and n3 = " + v3;
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                         datosregistro.Open();
@@ -420,7 +429,7 @@ namespace Valvotia
                         datosregistro.Close();
 
 
-                        cambiar = "update datos" + numeroinvestigacion + " set n3 = " + (v3) + " where n2 =" + z2 + " and n3 = " + 200;
+                        cambiar = "update datos" + numeroinvestigacion + " set n3 = " + (v3) + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 =" + z2 + " and n3 = " + 200;
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                         datosregistro.Open();
@@ -430,7 +439,7 @@ namespace Valvotia
                         datosregistro.Close();
 
 
-                        string eliminar = "Select * FROM datos" + numeroinvestigacion + " where n2 =" + z2 + " and n3 = " + z3;
+                        string eliminar = "Select * FROM datos" + numeroinvestigacion + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 =" + z2 + " and n3 = " + z3;
 
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
@@ -530,9 +539,9 @@ namespace Valvotia
                     else
                     {
 
-                        // This is the same swap on column n4, filtered by n3 and n4, with 200 as
+                        // This is the same swap on column n4, filtered by the path n0..n4, with 200 as
                         // the parking value.
-                        string cambiar = "update datos" + numeroinvestigacion + " set n4 = " + 200 + " where n3 =" + z3 + " and n4 = " + z4;
+                        string cambiar = "update datos" + numeroinvestigacion + " set n4 = " + 200 + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 =" + z2 + " and n3 =" + z3 + " and n4 = " + z4;
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                         datosregistro.Open();
@@ -543,7 +552,7 @@ namespace Valvotia
 
 
                         int v4 = z4 + 1;
-                        cambiar = "update datos" + numeroinvestigacion + " set n4 = " + z4 + " where n3 =" + z3 + " and n4 = " + v4;
+                        cambiar = "update datos" + numeroinvestigacion + " set n4 = " + z4 + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 =" + z2 + " and n3 =" + z3 + " and n4 = " + v4;
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                         datosregistro.Open();
@@ -553,7 +562,7 @@ namespace Valvotia
                         datosregistro.Close();
 
 
-                        cambiar = "update datos" + numeroinvestigacion + " set n4 = " + (v4) + " where n3 =" + z3 + " and n4 = " + 200;
+                        cambiar = "update datos" + numeroinvestigacion + " set n4 = " + (v4) + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 =" + z2 + " and n3 =" + z3 + " and n4 = " + 200;
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);
                         datosregistro.Open();
@@ -562,7 +571,7 @@ namespace Valvotia
                         datosregistroadap.Fill(datostabla);
                         datosregistro.Close();
 
-                        string eliminar = "Select * FROM datos" + numeroinvestigacion + " where n3 =" + z3 + " and n4 = " + z4;
+                        string eliminar = "Select * FROM datos" + numeroinvestigacion + " where n0 =" + z0 + " and n1 =" + z1 + " and n2 =" + z2 + " and n3 =" + z3 + " and n4 = " + z4;
 
 
                         datosregistro = new System.Data.OleDb.OleDbConnection(conexion);

@@ -63,6 +63,62 @@ public class ArbolTests
     }
 
     [Fact]
+    public void MoverYBorrarEnNivelCuatroNoTocaLosHijosDeOtroCapitulo()
+    {
+        EnSta(() =>
+        {
+            PrepararCarpeta();
+            Nodo("A", 1, "cap", 0);
+            Nodo("A1", 2, "cap", 0, 0);
+            Nodo("afig", 3, "fig", 0, 0, 0);
+            Nodo("atab", 4, "tab", 0, 0, 1);
+            Nodo("B", 5, "cap", 1);
+            Nodo("B1", 6, "cap", 1, 0);
+            Nodo("bfig", 7, "fig", 1, 0, 0);
+            Nodo("btab", 8, "tab", 1, 0, 1);
+            using (Form1 f = Abrir())
+            {
+                Seleccionar(f, 1, 0, 1);
+                Clic(f, "button5");
+                Assert.Equal("A,A1,afig,atab,B,B1,btab,bfig", Filas());
+                Clic(f, "button6");
+                Assert.Equal("A,A1,afig,atab,B,B1,bfig,btab", Filas());
+                Seleccionar(f, 1, 0, 0);
+                Responder(() => Clic(f, "button12"), Aceptar);
+                Assert.Equal("A,A1,afig,atab,B,B1,btab", Filas());
+                Assert.Equal("afig", Nodo(f, 0, 0, 0).Text);
+            }
+        });
+    }
+
+    [Fact]
+    public void BorrarEnLaRaizCierraElHuecoYLoAgregadoDespuesQuedaEnSuSitio()
+    {
+        EnSta(() =>
+        {
+            PrepararCarpeta();
+            Nodo("C1", 1, "cap", 0);
+            Nodo("F", 2, "fig", 1);
+            Nodo("C2", 3, "cap", 2);
+            using (Form1 f = Abrir())
+            {
+                Seleccionar(f, 1);
+                Assert.Equal(new[] { "borrar nodo" }, Responder(() => Clic(f, "button12"), Aceptar));
+                Assert.Equal("0,1", Filas("n0"));
+                Seleccionar(f);
+                Responder(() => Menu(f, "agregarCapítuloToolStripMenuItem").PerformClick(), Aceptar, Escribir("C3"));
+                Seleccionar(f, 1);
+                Responder(() => Menu(f, "agregarFiguraToolStripMenuItem").PerformClick(), Escribir("G"));
+                Menu(f, "investigación2ToolStripMenuItem").PerformClick();
+                Menu(f, "investigación1ToolStripMenuItem").PerformClick();
+                Assert.Equal("C3", Nodo(f, 2).Text);
+                Assert.Equal("G", Nodo(f, 1, 0).Text);
+                Assert.Empty(Nodo(f, 0).Nodes);
+            }
+        });
+    }
+
+    [Fact]
     public void CambiaDeInvestigacionYLaRecuerdaAlVolverAAbrir()
     {
         EnSta(() =>
