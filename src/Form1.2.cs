@@ -36,6 +36,9 @@ namespace Valvotia
 			if (NewNode.mopcionautorcorporativo==true)
 			{
 				apellidoautor = n.tinstitucion.Text;
+				// La referencia empieza con la institución y el año, y la cita la nombra.
+				citar.Text = apellidoautor + ". (" + n.tanioed2.Text + "). ";
+				apellidoscita = apellidoautor;
 				// Only the surname goes in as a parameter. The table suffix and the record number
 				// are concatenated into the SQL text, so both must already be plain values. OLE DB
 				// binds parameters by position, so the "?" name is not used.
@@ -59,6 +62,9 @@ namespace Valvotia
 			// Escribimos el apellido cuando es sin autor
 			if (NewNode.mopcionsinautor==true)
 			{
+				// Sin autor se cita por el título (o el artículo), el que dejó la cadena de arriba.
+				sinapellido = apellidoautor;
+				apellidoscita = sinapellido;
 				apellidoautor = sinapellido;
 				if (apellidoautor == "")
 				{
@@ -267,6 +273,10 @@ namespace Valvotia
 						}
 					}
 					
+					if (aniopublicacion1 == "JR")
+					{
+						apellidos = ", Jr.";
+					}
 					// Escribimos el texto para la cita
 					citar.Text = apellido[0] + ", " + ininombre + "." + apellidos + aniopublicacion + ", " ;
 
@@ -313,9 +323,9 @@ namespace Valvotia
 								ininombrec = nombrec[0].Substring(0, 1).ToUpper();
 							}
 						}
-						// The suffix check reads row 0, not row i. Once "JR" is found, apellidos
-						// stays set for every later middle author.
-						apellidosb = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
+						// Each author's suffix comes from its own row.
+						apellidosb = Convert.ToString(n.dg1.Rows[i].Cells[3].Value);
+						apellidos = "";
 						if (apellidosb == "JR")
 						{
 							apellidos = ", Jr. ";
@@ -352,8 +362,13 @@ namespace Valvotia
 						}
 					}
 
+					apellidos = " ";
+					if (Convert.ToString(n.dg1.Rows[i].Cells[3].Value) == "JR")
+					{
+						apellidos = ", Jr. ";
+					}
 					// Rescribimos el texto para la cita
-					citar.Text = citar.Text + " y " + apellidoe[0] + ", " + ininombred + ". " + aniopublicaciond;
+					citar.Text = citar.Text + " y " + apellidoe[0] + ", " + ininombred + "." + apellidos + aniopublicaciond;
 					// Showing rbcita4 is tied to the three-or-more author case.
 					rbcita4.Visible=true;
 					apellidoscita = apellidoscita + " y " + apellidoe[0];

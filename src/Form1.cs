@@ -184,6 +184,8 @@ namespace Valvotia
                 {
                     // En las publicaciones periódicas el artículo va antes del nombre de la revista.
                     citar.AppendText(nn.tarticulo.Text + ".");
+                    // Sin autor, el año va tras el primer título.
+                    if (NewNode.mopcionsinautor == true) { citar.AppendText(" (" + nn.tanioed2.Text + ")."); }
                     nn.esrevista = true;
                     tituloOK(nn);
                     citar.SelectionFont = nn.tnumerovolumen.Font;
@@ -194,6 +196,7 @@ namespace Valvotia
                 else
                 {
                     tituloOK(nn);
+                    if (NewNode.mopcionsinautor == true) { citar.AppendText("(" + nn.tanioed2.Text + ")."); }
                     datosedit(nn);
                     lugarOK();
                 }

@@ -62,6 +62,51 @@ public class ReglasTests
                     Autores(f, Autores("Juan", "García", "2001", false, "Ana", "Ruiz", "2001", false, "Pedro", "Soto", "2001", false, "Luis", "Vega", "2001", false)));
                 Assert.Equal("García, Ruiz, Soto y Vega", Campo(f, "apellidoscita"));
                 Assert.True(Control<RadioButton>(f, "rbcita4").Visible);
+                // Cada autor lleva el Jr. de su propia fila.
+                Assert.Equal("Perez, A., Jr., Gomez, L. (2015)  y Diaz, M., Jr.  (2015). ",
+                    Autores(f, Autores("Ana", "Perez", "2015", true, "Luis", "Gomez", "2015", false, "Maria", "Diaz", "2015", true)));
+            }
+        });
+    }
+
+    [Fact]
+    public void AutorCorporativoYSinAutorPonenNombreYAnioEnLaReferenciaYEnLaCita()
+    {
+        EnSta(() =>
+        {
+            PrepararCarpeta();
+            Nodo("Capítulo 1", 1, "cap", 0);
+            using (Form1 f = Abrir())
+            {
+                string[] opciones = { "rbautorcorporativo", "rbsinautor" };
+                string[] referencias = { "Ministerio de Educacion. (2010).  Informe anual.  Caracas, Venezuela: Autor ",
+                    " Informe anual. (2010). Caracas, Venezuela: Autor " };
+                string[] citas = { "Ministerio de Educacion (2010)", "Informe anual (2010)" };
+                for (int i = 0; i < 2; i++)
+                {
+                    Seleccionar(f, 0);
+                    Responder(() => Menu(f, "agregarCitaToolStripMenuItem").PerformClick(), d =>
+                    {
+                        Control<ComboBox>(d, "comboprincipal").SelectedIndex = 2;
+                        Control<ComboBox>(d, "combo3").SelectedIndex = 5;
+                        Evento(Control<ComboBox>(d, "combo3"), "OnSelectionChangeCommitted");
+                        Control<RadioButton>(d, opciones[i]).Checked = true;
+                        Control<TextBox>(d, "tinstitucion").Text = "Ministerio de Educacion";
+                        Control<TextBox>(d, "tanioed2").Text = "2010";
+                        Evento(Control<TextBox>(d, "tanioed2"), "OnLeave");
+                        Control<ComboBox>(d, "cbtitulo").Text = "Informe anual";
+                        Evento(Control<ComboBox>(d, "cbtitulo"), "OnLeave");
+                        Control<ComboBox>(d, "cbciudad").Text = "Caracas";
+                        Control<ComboBox>(d, "cbpais").Text = "Venezuela";
+                        Control<ComboBox>(d, "cbeditorial").Text = "Autor";
+                        Control<Button>(d, "btnSubmit").PerformClick();
+                    }, Escribir("Informe"));
+                    Assert.Equal(referencias[i], Control<RichTextBox>(f, "citar").Text);
+                    Control<RadioButton>(f, "rbcita2").PerformClick();
+                    Clic(f, "bcontinuar");
+                    Assert.Equal(citas[i], Control<RichTextBox>(f, "tesis").Text);
+                }
+                Assert.Equal(",Ministerio de Educacion,Informe anual", Filas("ApAutor"));
             }
         });
     }
