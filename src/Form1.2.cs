@@ -110,7 +110,7 @@ namespace Valvotia
 					// "Garcia Lopez" becomes "Garcia".
 					string[] apellido = apellidosautor.Split(' ');
 					string inicialesnombre = Convert.ToString(n.dg1.Rows[0].Cells[0].Value);
-					string[] nombre = inicialesnombre.Split(' ');
+					string[] nombre = inicialesnombre.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
 					aniopublicacion = Convert.ToString(n.dg1.Rows[0].Cells[2].Value);
 					if (aniopublicacion != "")
@@ -119,17 +119,14 @@ namespace Valvotia
 					}
 					string ininombre = "";
 					string apellidoname = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
-					// Each name cell must be non-empty, because Substring(0, 1) throws on an empty
-					// string. A name with three or more words matches neither branch and leaves
-					// the initials empty.
+					// Empty parts are dropped when splitting, so a blank name cell, like a name with
+					// three or more words, matches neither branch and leaves the initials empty.
 					if (nombre.Length == 1)
 					{
 						ininombre = Convert.ToString(n.dg1.Rows[0].Cells[0].Value).Substring(0, 1).ToUpper();
 					}
 					if (nombre.Length == 2)
 					{
-						// A trailing space yields an empty second part, such as "John " becoming
-						// {"John", ""}. This check falls back to one initial in that case.
 						if (nombre[1].Length != 0)
 						{
 							ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper();
@@ -168,7 +165,7 @@ namespace Valvotia
 					string apellidosautor = Convert.ToString(n.dg1.Rows[0].Cells[1].Value);
 					string[] apellido = apellidosautor.Split(' ');
 					string inicialesnombre = Convert.ToString(n.dg1.Rows[0].Cells[0].Value);
-					string[] nombre = inicialesnombre.Split(' ');
+					string[] nombre = inicialesnombre.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 					aniopublicacion = Convert.ToString(n.dg1.Rows[0].Cells[2].Value);
 					if (aniopublicacion != "")
 					{
@@ -201,7 +198,7 @@ namespace Valvotia
 					apellidosb = Convert.ToString(n.dg1.Rows[1].Cells[1].Value);
 					string[] apellidob = apellidosb.Split(' ');
 					string inicialesnombreb = Convert.ToString(n.dg1.Rows[1].Cells[0].Value);
-					string[] nombreb = inicialesnombreb.Split(' ');
+					string[] nombreb = inicialesnombreb.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 					string ininombreb = "";
 					if (nombreb.Length == 1)
 					{
@@ -254,7 +251,7 @@ namespace Valvotia
 					string apellidosautor = Convert.ToString(n.dg1.Rows[0].Cells[1].Value);
 					string[] apellido = apellidosautor.Split(' ');
 					string inicialesnombre = Convert.ToString(n.dg1.Rows[0].Cells[0].Value);
-					string[] nombre = inicialesnombre.Split(' ');
+					string[] nombre = inicialesnombre.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 					string aniopublicacion1 = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
 					string ininombre = "";
 					if (nombre.Length == 1)
@@ -306,7 +303,7 @@ namespace Valvotia
 						string apellidosc = Convert.ToString(n.dg1.Rows[i].Cells[1].Value);
 						string[] apellidoc = apellidosc.Split(' ');
 						string inicialesnombrec = Convert.ToString(n.dg1.Rows[i].Cells[0].Value);
-						string[] nombrec = inicialesnombrec.Split(' ');
+						string[] nombrec = inicialesnombrec.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 						string ininombrec = "";
 						if (nombrec.Length == 1)
 						{
@@ -339,7 +336,7 @@ namespace Valvotia
 					string apellidod = Convert.ToString(n.dg1.Rows[i].Cells[1].Value);
 					string[] apellidoe = apellidod.Split(' ');
 					string inicialesnombred = Convert.ToString(n.dg1.Rows[i].Cells[0].Value);
-					string[] nombred = inicialesnombred.Split(' ');
+					string[] nombred = inicialesnombred.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 					aniopublicaciond = Convert.ToString(n.dg1.Rows[i].Cells[2].Value);
 					if (aniopublicaciond != "")
 					{
@@ -419,7 +416,7 @@ namespace Valvotia
 					string apellidosautor = Convert.ToString(nn.dg1.Rows[0].Cells[1].Value);
 					string[] apellido = apellidosautor.Split(' ');
 					string inicialesnombre = Convert.ToString(nn.dg1.Rows[0].Cells[0].Value);
-					string[] nombre = inicialesnombre.Split(' ');
+					string[] nombre = inicialesnombre.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
 					aniopublicacion = Convert.ToString(nn.dg1.Rows[0].Cells[2].Value);
 					if (aniopublicacion != "")
@@ -428,13 +425,13 @@ namespace Valvotia
 					}
 					string ininombre = "";
 					string apellidoname = Convert.ToString(nn.dg1.Rows[0].Cells[3].Value);
-					// Any name with two or more words takes the first two initials here. A
-					// trailing space leaves an empty second part, and Substring then throws on it.
+					// Any name with two or more words takes the first two initials here. Empty parts
+					// are dropped when splitting, so a trailing space still gives one initial.
 					if (nombre.Length == 1)
 					{
 						ininombre = Convert.ToString(nn.dg1.Rows[0].Cells[0].Value).Substring(0, 1).ToUpper();
 					}
-					else
+					else if (nombre.Length > 1)
 					{
 						ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper() + ".";
 					}
@@ -466,7 +463,7 @@ namespace Valvotia
 					string apellidosautor = Convert.ToString(nn.dg1.Rows[0].Cells[1].Value);
 					string[] apellido = apellidosautor.Split(' ');
 					string inicialesnombre = Convert.ToString(nn.dg1.Rows[0].Cells[0].Value);
-					string[] nombre = inicialesnombre.Split(' ');
+					string[] nombre = inicialesnombre.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 					aniopublicacion = Convert.ToString(nn.dg1.Rows[0].Cells[2].Value);
 					if (aniopublicacion != "")
 					{
@@ -484,7 +481,7 @@ namespace Valvotia
 						// joined, so the first author's initials are followed by a double space.
 						ininombre = nombre[0].Substring(0, 1).ToUpper() + ". ";
 					}
-					else
+					else if (nombre.Length > 1)
 					{
 						ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper() + ". ";
 					}
@@ -492,13 +489,13 @@ namespace Valvotia
 					apellidosb = Convert.ToString(nn.dg1.Rows[1].Cells[1].Value);
 					string[] apellidob = apellidosb.Split(' ');
 					string inicialesnombreb = Convert.ToString(nn.dg1.Rows[1].Cells[0].Value);
-					string[] nombreb = inicialesnombreb.Split(' ');
+					string[] nombreb = inicialesnombreb.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 					string ininombreb = "";
 					if (nombreb.Length == 1)
 					{
 						ininombreb = nombreb[0].Substring(0, 1).ToUpper();
 					}
-					else
+					else if (nombreb.Length > 1)
 					{
 						// Two initials here are joined with a space and no period between them, as
 						// in "A B.".
@@ -532,14 +529,14 @@ namespace Valvotia
 					string apellidosautor = Convert.ToString(nn.dg1.Rows[0].Cells[1].Value);
 					string[] apellido = apellidosautor.Split(' ');
 					string inicialesnombre = Convert.ToString(nn.dg1.Rows[0].Cells[0].Value);
-					string[] nombre = inicialesnombre.Split(' ');
+					string[] nombre = inicialesnombre.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 					string aniopublicacion1 = Convert.ToString(nn.dg1.Rows[0].Cells[3].Value);
 					string ininombre = "";
 					if (nombre.Length == 1)
 					{
 						ininombre = nombre[0].Substring(0, 1).ToUpper();
 					}
-					else
+					else if (nombre.Length > 1)
 					{
 						ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper() + ". ";
 					}
@@ -572,17 +569,19 @@ namespace Valvotia
 						string apellidosc = Convert.ToString(nn.dg1.Rows[i].Cells[1].Value);
 						string[] apellidoc = apellidosc.Split(' ');
 						string inicialesnombrec = Convert.ToString(nn.dg1.Rows[i].Cells[0].Value);
-						string[] nombrec = inicialesnombrec.Split(' ');
+						string[] nombrec = inicialesnombrec.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 						string ininombrec = "";
 						if (nombrec.Length == 1)
 						{
 							ininombrec = nombrec[0].Substring(0, 1).ToUpper();
 						}
-						else
+						else if (nombrec.Length > 1)
 						{
 							ininombrec = nombrec[0].Substring(0, 1).ToUpper() + ". " + nombrec[1].Substring(0, 1).ToUpper() + ". ";
 						}
-						apellidosb = Convert.ToString(nn.dg1.Rows[0].Cells[3].Value);
+						// Each author's suffix comes from its own row.
+						apellidosb = Convert.ToString(nn.dg1.Rows[i].Cells[3].Value);
+						apellidos = "";
 						if (apellidosb == "JR")
 						{
 							apellidos = ", Jr. ";
@@ -595,7 +594,7 @@ namespace Valvotia
 					string apellidod = Convert.ToString(nn.dg1.Rows[i].Cells[1].Value);
 					string[] apellidoe = apellidod.Split(' ');
 					string inicialesnombred = Convert.ToString(nn.dg1.Rows[i].Cells[0].Value);
-					string[] nombred = inicialesnombred.Split(' ');
+					string[] nombred = inicialesnombred.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 					// aniopublicaciona is reused for the last author's own year, replacing the
 					// repeated year from row 0.
 					aniopublicaciona = Convert.ToString(nn.dg1.Rows[i].Cells[2].Value);
@@ -608,7 +607,7 @@ namespace Valvotia
 					{
 						ininombred = Convert.ToString(nn.dg1.Rows[i].Cells[0].Value).Substring(0, 1).ToUpper();
 					}
-					else
+					else if (nombred.Length > 1)
 					{
 						ininombred = nombred[0].Substring(0, 1).ToUpper() + ". " + nombred[1].Substring(0, 1).ToUpper() + ". ";
 					}

@@ -23,9 +23,7 @@ namespace Valvotia
              rbcita4.Visible = false;
              habilitaropciones();
             
-            // The editor is cleared, so the citation replaces its contents instead of being added
-            // to them.
-            tesis.Text = "";
+            // The citation is added after what the editor already holds.
             tesis.Font = Fuentetexto.Font;
             // Author-year styles, taking surname "Autor", year 2010 and pages "15" as an example.
             // Style 1 gives "(Autor, 2010, p. 15)". With no pages, the ", p." part is left out.
@@ -48,9 +46,9 @@ namespace Valvotia
             {
                 if (NewNode.mpaginas != "")
                 {
-                    suma = " (p. " + NewNode.mpaginas;
+                    suma = " (p. " + NewNode.mpaginas + ")";
                 }
-                tesis.AppendText(apellidoscita + " (" + NewNode.manioed2 + ") Escribir cita" + suma + ") ");
+                tesis.AppendText(apellidoscita + " (" + NewNode.manioed2 + ") Escribir cita" + suma + " ");
             }
 
             // Style 4 uses the first surname with spaces removed and no brackets, for example

@@ -688,9 +688,14 @@ namespace Valvotia
                 citar.AppendText(NewNode.medicion + " " + NewNode.mpais + toke + NewNode.meditorial + pu);
             }
 
-            if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible")
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais != "No disponible")
             {
                 citar.AppendText(NewNode.medicion + " " + NewNode.mestado + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+            }
+
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais == "No disponible")
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + toke + NewNode.meditorial + pu);
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible"))
@@ -711,6 +716,11 @@ namespace Valvotia
             {
                 citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + ", " + NewNode.mpais + toke +
                                            NewNode.meditorial + pu);
+            }
+
+            if ((NewNode.mlugared != "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais == "No disponible"))
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + toke + NewNode.meditorial + pu);
             }
         }
         /// <summary>
@@ -742,9 +752,14 @@ namespace Valvotia
                 citar.AppendText(NewNode.medicion + " " + NewNode.mpais + toke + NewNode.meditorial + pu);
             }
 
-            if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible")
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais != "No disponible")
             {
                 citar.AppendText(NewNode.medicion + " " + NewNode.mestado + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+            }
+
+            if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais == "No disponible")
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + toke + NewNode.meditorial + pu);
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible"))
@@ -763,6 +778,11 @@ namespace Valvotia
             {
                 citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + ", " + NewNode.mpais + toke +
                                            NewNode.meditorial + pu);
+            }
+
+            if ((NewNode.mlugared != "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais == "No disponible"))
+            {
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + toke + NewNode.meditorial + pu);
             }
         }
         }

@@ -291,6 +291,7 @@ namespace Valvotia
             this.radioButton7.Text = "s. f.";
             this.toolTip1.SetToolTip(this.radioButton7, "Trabajo sin fecha disponible");
             this.radioButton7.UseVisualStyleBackColor = true;
+            this.radioButton7.CheckedChanged += new System.EventHandler(this.radioButton7_CheckedChanged);
             // 
             // ep
             // 

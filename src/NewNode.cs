@@ -372,7 +372,7 @@
 
 			void radioButton7_CheckedChanged(object sender, EventArgs e)
 			{
-				if (radioButton6.Checked == true)
+				if (radioButton7.Checked == true)
 				{
 					ldia.Visible = false;
 					tdia.Visible = false;

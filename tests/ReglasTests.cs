@@ -55,6 +55,8 @@ public class ReglasTests
                 Assert.False(Control<RadioButton>(f, "rbcita4").Visible);
                 Assert.Equal("Smith, J. P., Jr.  (2001). ", Autores(f, Autores("John Paul", "Smith", "2001", true)));
                 Assert.Equal("", Autores(f, Autores("No disponible", "Nadie", "2001", false)));
+                // Un nombre en blanco no deja iniciales.
+                Assert.Equal("García, . (2001). ", Autores(f, Autores("", "García", "2001", false)));
                 Assert.Equal("García, J.  (2001) y Ruiz, A. (2002). ", Autores(f, Autores("Juan", "García", "2001", false, "Ana", "Ruiz", "2002", false)));
                 Assert.Equal("García y Ruiz", Campo(f, "apellidoscita"));
                 Assert.False(Control<RadioButton>(f, "rbcita4").Visible);
@@ -167,6 +169,8 @@ public class ReglasTests
                 Assert.Equal(" Madrid: Editorial X. ", Lugar(f, "2_13", "Madrid", "", ""));
                 Assert.Equal(" Austin, TX, EUA: Editorial X. ", Lugar(f, "2_13", "Austin", "TX", "EUA"));
                 Assert.Equal(" TX, EUA: Editorial X. ", Lugar(f, "2_13", "", "TX", "EUA"));
+                Assert.Equal(" Austin, TX: Editorial X. ", Lugar(f, "2_13", "Austin", "TX", ""));
+                Assert.Equal(" TX: Editorial X. ", Lugar(f, "2_13", "", "TX", ""));
                 Assert.Equal(" España: Editorial X. ", Lugar(f, "2_13", "", "", "España"));
                 Assert.Equal(" : Editorial X. ", Lugar(f, "2_13", "", "", ""));
                 Assert.Equal("(2a. ed.).  Madrid: Editorial X. ", Lugar(f, "2_13", "Madrid", "", "", "2a. ed."));
@@ -194,8 +198,10 @@ public class ReglasTests
                     Control<GroupBox>(f, "gbcita").Visible = true;
                     Control<RadioButton>(f, "rbcita" + casos[i, 1]).PerformClick();
                     Assert.True(Control<Button>(f, "bcontinuar").Visible);
+                    // La cita se agrega tras lo que ya se escribió.
+                    Control<RichTextBox>(f, "tesis").Text = "Texto. ";
                     Clic(f, "bcontinuar");
-                    Assert.Equal(casos[i, 2], Control<RichTextBox>(f, "tesis").Text);
+                    Assert.Equal("Texto. " + casos[i, 2], Control<RichTextBox>(f, "tesis").Text);
                 }
             }
         });
