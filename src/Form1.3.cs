@@ -70,7 +70,7 @@ namespace Valvotia
             try
             {
                 // The main window is minimized so the capture window in Form2 can see the screen
-                // behind it. It is maximized again only if no exception occurs.
+                // behind it, and maximized again whether or not an image was captured.
                 WindowState = FormWindowState.Minimized;
                 Form2 frm2 = new Form2();
                 frm2.ShowDialog();
@@ -94,6 +94,7 @@ namespace Valvotia
             }
             catch
             {
+                WindowState = FormWindowState.Maximized;
                 MessageBox.Show("No grabaste imagen");
             }
         }
@@ -255,6 +256,8 @@ namespace Valvotia
             // current selection.
             nodoseleccionado = treeView1.SelectedNode;
             // Chapter nodes (Tag "cap") are never moved by this handler.
+            // Nothing is selected yet.
+            if (treeView1.SelectedNode == null) { return; }
             if (Convert.ToString(treeView1.SelectedNode.Tag) == "cap")
             {
                 MessageBox.Show("No se puede mover un capítulo");

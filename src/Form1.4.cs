@@ -13,6 +13,8 @@ namespace Valvotia
         {
             // Keep the node that was selected before the tree is rebuilt.
             nodoseleccionado = treeView1.SelectedNode;
+            // Nothing is selected yet.
+            if (treeView1.SelectedNode == null) { return; }
             //Omitir capítulo
             if (Convert.ToString(treeView1.SelectedNode.Tag) == "cap")
             {

@@ -385,7 +385,8 @@ namespace Valvotia
                 // c:\valritec\texto3\12.doc. Both are read as RTF whatever the extension.
                 c = "c:\\valritec\\" + "texto" + numeroinvestigacion + @"\r";
                 c = c + Convert.ToString(numerodenodo) + ".doc";
-                citar.LoadFile(c, RichTextBoxStreamType.RichText);
+                // A node may have a body and no reference file yet; the body still loads.
+                try { citar.LoadFile(c, RichTextBoxStreamType.RichText); } catch (Exception) { }
                 c = "c:\\valritec\\" + "texto" + numeroinvestigacion + @"\";
                 c = c + Convert.ToString(numerodenodo) + ".doc";
                 tesis.LoadFile(c, RichTextBoxStreamType.RichText);
@@ -393,13 +394,12 @@ namespace Valvotia
             }
             catch (Exception)
             {
-                // If either load fails, only the body is cleared. The reference box keeps whatever
-                // loaded before the failure.
+                // If the body fails to load, it is cleared.
                 this.tesis.Clear();
                 
             }
-            // These enable checks run in sequence, and each later block overrides the earlier
-            // ones. The tag check decides the final state, and the level-1 check below always
+            // These enable checks run in sequence. The tag check disables the items below any node
+            // that is not a chapter but keeps the depth limit, and the level-1 check below always
             // re-enables the items for roots.
             if (numeronivel == 6)
             { 
@@ -418,7 +418,7 @@ namespace Valvotia
                 agregarCitaToolStripMenuItem.Enabled = false; agregarFiguraToolStripMenuItem.Enabled = false; agregarTablaToolStripMenuItem.Enabled = false;
                 citar.Visible = true;
             }
-            else
+            else if (numeronivel != 6)
             { 
                 agregarCapítuloToolStripMenuItem.Enabled = true;
                 agregarCitaToolStripMenuItem.Enabled = true; agregarFiguraToolStripMenuItem.Enabled = true; agregarTablaToolStripMenuItem.Enabled = true;
@@ -539,7 +539,11 @@ namespace Valvotia
         {
 
 
-            // Saves only the reference file and has no -2 check, unlike button7_Click.
+            // Saves only the reference file, and like button7_Click nothing while no node is selected.
+            if (numerodenodo == -2)
+            {
+                return;
+            }
             string c;
             c = "c:\\valritec\\texto" + numeroinvestigacion + @"\r";
             c = c + Convert.ToString(numerodenodo) + ".doc";
@@ -590,20 +594,26 @@ namespace Valvotia
 
         private void cambiarEstiloToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            fontDialog1.ShowDialog();
-            tesis.SelectionFont = fontDialog1.Font;
+            if (fontDialog1.ShowDialog() == DialogResult.OK)
+            {
+                tesis.SelectionFont = fontDialog1.Font;
+            }
         }
 
         private void cambiarColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
-            tesis.SelectionColor = colorDialog1.Color;
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
+            {
+                tesis.SelectionColor = colorDialog1.Color;
+            }
         }
 
         private void cambiarColorDeFondoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
-            tesis.SelectionBackColor = colorDialog1.Color;
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
+            {
+                tesis.SelectionBackColor = colorDialog1.Color;
+            }
         }
         /// <summary>
         /// Appends the title to the reference in the title box's font, then switches to the place

@@ -23,6 +23,8 @@ namespace Valvotia
         {
             int x = 0;
             bool n = false;
+            // Nothing is selected yet.
+            if (treeView1.SelectedNode == null) { return; }
             if (Convert.ToString(treeView1.SelectedNode.Tag) == "cap")
             {
                 MessageBox.Show("No se puede borrar un capítulo");

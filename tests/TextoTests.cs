@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Valvotia;
 using Xunit;
@@ -25,6 +26,11 @@ public class TextoTests
                 Seleccionar(f, 0, 0);
                 Assert.StartsWith("Cuerpo de la sección", Control<RichTextBox>(f, "tesis").Text);
                 Assert.StartsWith("Referencia de la sección", Control<RichTextBox>(f, "citar").Text);
+                // Sin archivo de referencia, el cuerpo se carga igual.
+                File.Delete("c:\\valritec\\texto1\\r2.doc");
+                Seleccionar(f, 0);
+                Seleccionar(f, 0, 0);
+                Assert.StartsWith("Cuerpo de la sección", Control<RichTextBox>(f, "tesis").Text);
             }
         });
     }
@@ -66,6 +72,15 @@ public class TextoTests
                 Assert.Equal(Color.Red.ToArgb(), tesis.SelectionColor.ToArgb());
                 ((ColorDialog)Campo(f, "colorDialog1")).Color = Color.Yellow;
                 Responder(() => Menu(f, "cambiarColorDeFondoToolStripMenuItem").PerformClick(), Aceptar);
+                Assert.Equal(Color.Yellow.ToArgb(), tesis.SelectionBackColor.ToArgb());
+                // Cancelar no cambia nada.
+                ((FontDialog)Campo(f, "fontDialog1")).Font = new Font(FontFamily.GenericSerif, 30);
+                ((ColorDialog)Campo(f, "colorDialog1")).Color = Color.Blue;
+                Responder(() => Menu(f, "cambiarEstiloToolStripMenuItem").PerformClick());
+                Responder(() => Menu(f, "cambiarColorToolStripMenuItem").PerformClick());
+                Responder(() => Menu(f, "cambiarColorDeFondoToolStripMenuItem").PerformClick());
+                Assert.Equal(20, tesis.SelectionFont.Size);
+                Assert.Equal(Color.Red.ToArgb(), tesis.SelectionColor.ToArgb());
                 Assert.Equal(Color.Yellow.ToArgb(), tesis.SelectionBackColor.ToArgb());
             }
         });
