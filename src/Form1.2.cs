@@ -127,14 +127,7 @@ namespace Valvotia
 					}
 					if (nombre.Length == 2)
 					{
-						if (nombre[1].Length != 0)
-						{
-							ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper();
-						}
-						else
-						{
-							ininombre = nombre[0].Substring(0, 1).ToUpper();
-						}
+						ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper();
 					}
 
 					// Escribimos el texto para la cita
@@ -185,14 +178,7 @@ namespace Valvotia
 					}
 					if (nombre.Length == 2)
 					{
-						if (nombre[1].Length != 0)
-						{
-							ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper();
-						}
-						else
-						{
-							ininombre = nombre[0].Substring(0, 1).ToUpper();
-						}
+						ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper();
 					}
 					
 					apellidosb = Convert.ToString(n.dg1.Rows[1].Cells[1].Value);
@@ -206,14 +192,7 @@ namespace Valvotia
 					}
 					if (nombreb.Length == 2)
 					{
-						if (nombreb[1].Length != 0)
-						{
-							ininombreb = nombreb[0].Substring(0, 1).ToUpper() + ". " + nombreb[1].Substring(0, 1).ToUpper();
-						}
-						else
-						{
-							ininombreb = nombreb[0].Substring(0, 1).ToUpper();
-						}
+						ininombreb = nombreb[0].Substring(0, 1).ToUpper() + ". " + nombreb[1].Substring(0, 1).ToUpper();
 					}
 
 					string apellidoname = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
@@ -260,14 +239,7 @@ namespace Valvotia
 					}
 					if (nombre.Length == 2)
 					{
-						if (nombre[1].Length != 0)
-						{
-							ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper();
-						}
-						else
-						{
-							ininombre = nombre[0].Substring(0, 1).ToUpper();
-						}
+						ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper();
 					}
 					
 					if (aniopublicacion1 == "JR")
@@ -311,14 +283,7 @@ namespace Valvotia
 						}
 						if (nombrec.Length == 2)
 						{
-							if (nombrec[1].Length != 0)
-							{
-								ininombrec = nombrec[0].Substring(0, 1).ToUpper() + ". " + nombrec[1].Substring(0, 1).ToUpper();
-							}
-							else
-							{
-								ininombrec = nombrec[0].Substring(0, 1).ToUpper();
-							}
+							ininombrec = nombrec[0].Substring(0, 1).ToUpper() + ". " + nombrec[1].Substring(0, 1).ToUpper();
 						}
 						// Each author's suffix comes from its own row.
 						apellidosb = Convert.ToString(n.dg1.Rows[i].Cells[3].Value);
@@ -349,14 +314,7 @@ namespace Valvotia
 					}
 					if (nombred.Length == 2)
 					{
-						if (nombred[1].Length != 0)
-						{
-							ininombred = nombred[0].Substring(0, 1).ToUpper() + ". " + nombred[1].Substring(0, 1).ToUpper();
-						}
-						else
-						{
-							ininombred = nombred[0].Substring(0, 1).ToUpper();
-						}
+						ininombred = nombred[0].Substring(0, 1).ToUpper() + ". " + nombred[1].Substring(0, 1).ToUpper();
 					}
 
 					apellidos = " ";
