@@ -9,8 +9,8 @@ namespace Valvotia
 	{
 		private void funcionautores(NewNode n)
 		{
-			string apellidos = "";
-			string apellidosa = "";
+			string jr = "";
+			string jrb = "";
 			string apellidosb = "";
 
 			string aniopublicacion = "";
@@ -118,7 +118,7 @@ namespace Valvotia
 						aniopublicacion = " (" + aniopublicacion + "). ";
 					}
 					string ininombre = "";
-					string apellidoname = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
+					string sufijo = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
 					// Empty parts are dropped when splitting, so a blank name cell, like a name with
 					// three or more words, matches neither branch and leaves the initials empty.
 					if (nombre.Length == 1)
@@ -137,14 +137,14 @@ namespace Valvotia
 					}
 					else
 					{
-						if (apellidoname == "JR")
+						if (sufijo == "JR")
 						{
-							apellidos = ", Jr. ";
+							jr = ", Jr. ";
 						}
 						// Example: surname "Smith", name "John Paul", year 2001 and suffix "JR"
 						// give "Smith, J. P., Jr.  (2001). ". The double space comes from the
 						// suffix ending in a space and the year starting with one.
-						citar.Text = apellido[0] + ", " + ininombre + "." + apellidos + aniopublicacion;
+						citar.Text = apellido[0] + ", " + ininombre + "." + jr + aniopublicacion;
 						apellidocita = citar.Text;
 						apellidocitasolo = apellido[0];
 					}			
@@ -195,19 +195,19 @@ namespace Valvotia
 						ininombreb = nombreb[0].Substring(0, 1).ToUpper() + ". " + nombreb[1].Substring(0, 1).ToUpper();
 					}
 
-					string apellidoname = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
-					string apellidonameb = Convert.ToString(n.dg1.Rows[1].Cells[3].Value);
-					if (apellidoname == "JR")
+					string sufijo = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
+					string sufijob = Convert.ToString(n.dg1.Rows[1].Cells[3].Value);
+					if (sufijo == "JR")
 					{
-						apellidos = ", Jr. ";
+						jr = ", Jr. ";
 					}
-					if (apellidonameb == "JR")
+					if (sufijob == "JR")
 					{
-						apellidosa = ", Jr. ";
+						jrb = ", Jr. ";
 					}
 
 					// Escribimos el texto para la cita
-					citar.Text = apellido[0] + ", " + ininombre + ". " + apellidos + aniopublicacion  + "y " + apellidob[0] + ", "  + ininombreb + "." + apellidosa + aniopublicaciona ;
+					citar.Text = apellido[0] + ", " + ininombre + ". " + jr + aniopublicacion  + "y " + apellidob[0] + ", "  + ininombreb + "." + jrb + aniopublicaciona ;
 					apellidocita = citar.Text;
 					apellidocitasolo = apellido[0];
 					// apellidoscita keeps the short form "Smith y Ruiz" next to the full citation
@@ -231,7 +231,7 @@ namespace Valvotia
 					string[] apellido = apellidosautor.Split(' ');
 					string inicialesnombre = Convert.ToString(n.dg1.Rows[0].Cells[0].Value);
 					string[] nombre = inicialesnombre.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-					string aniopublicacion1 = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
+					string sufijo = Convert.ToString(n.dg1.Rows[0].Cells[3].Value);
 					string ininombre = "";
 					if (nombre.Length == 1)
 					{
@@ -242,12 +242,12 @@ namespace Valvotia
 						ininombre = nombre[0].Substring(0, 1).ToUpper() + ". " + nombre[1].Substring(0, 1).ToUpper();
 					}
 					
-					if (aniopublicacion1 == "JR")
+					if (sufijo == "JR")
 					{
-						apellidos = ", Jr.";
+						jr = ", Jr.";
 					}
 					// Escribimos el texto para la cita
-					citar.Text = apellido[0] + ", " + ininombre + "." + apellidos + aniopublicacion + ", " ;
+					citar.Text = apellido[0] + ", " + ininombre + "." + jr + aniopublicacion + ", " ;
 
 					// The year from row 0 is repeated after every middle author.
 					aniopublicaciona = Convert.ToString(n.dg1.Rows[0].Cells[2].Value);
@@ -286,13 +286,13 @@ namespace Valvotia
 							ininombrec = nombrec[0].Substring(0, 1).ToUpper() + ". " + nombrec[1].Substring(0, 1).ToUpper();
 						}
 						// Each author's suffix comes from its own row.
-						apellidosb = Convert.ToString(n.dg1.Rows[i].Cells[3].Value);
-						apellidos = "";
-						if (apellidosb == "JR")
+						string sufijoc = Convert.ToString(n.dg1.Rows[i].Cells[3].Value);
+						jr = "";
+						if (sufijoc == "JR")
 						{
-							apellidos = ", Jr. ";
+							jr = ", Jr. ";
 						}
-						citar.Text = citar.Text + y + apellidoc[0] + ", " + ininombrec + "." + apellidos + aniopublicaciona;
+						citar.Text = citar.Text + y + apellidoc[0] + ", " + ininombrec + "." + jr + aniopublicaciona;
 						apellidoscita = apellidoscita + ", " + apellidoc[0];
 						i = i + 1;
 					}
@@ -317,13 +317,13 @@ namespace Valvotia
 						ininombred = nombred[0].Substring(0, 1).ToUpper() + ". " + nombred[1].Substring(0, 1).ToUpper();
 					}
 
-					apellidos = " ";
+					jr = " ";
 					if (Convert.ToString(n.dg1.Rows[i].Cells[3].Value) == "JR")
 					{
-						apellidos = ", Jr. ";
+						jr = ", Jr. ";
 					}
 					// Rescribimos el texto para la cita
-					citar.Text = citar.Text + " y " + apellidoe[0] + ", " + ininombred + "." + apellidos + aniopublicaciond;
+					citar.Text = citar.Text + " y " + apellidoe[0] + ", " + ininombred + "." + jr + aniopublicaciond;
 					// Showing rbcita4 is tied to the three-or-more author case.
 					rbcita4.Visible=true;
 					apellidoscita = apellidoscita + " y " + apellidoe[0];
@@ -339,8 +339,8 @@ namespace Valvotia
 		/// </summary>
 		private void funcionautoressecundarios(NewNode nn)
 		{
-			string apellidos = "";
-			string apellidosa = "";
+			string jr = "";
+			string jrb = "";
 			string apellidosb = "";
 
 			string aniopublicacion = "";
@@ -382,7 +382,7 @@ namespace Valvotia
 						aniopublicacion = " (" + aniopublicacion + "). ";
 					}
 					string ininombre = "";
-					string apellidoname = Convert.ToString(nn.dg1.Rows[0].Cells[3].Value);
+					string sufijo = Convert.ToString(nn.dg1.Rows[0].Cells[3].Value);
 					// Any name with two or more words takes the first two initials here. Empty parts
 					// are dropped when splitting, so a trailing space still gives one initial.
 					if (nombre.Length == 1)
@@ -399,13 +399,13 @@ namespace Valvotia
 					}
 					else
 					{
-						if (apellidoname == "JR")
+						if (sufijo == "JR")
 						{
-							apellidos = ", Jr. ";
+							jr = ", Jr. ";
 						}
 						// Example: "J. P." with Smith, suffix "JR" and year 2001 gives "J. P.
 						// Smith , Jr.  (2001). ".
-						citar.Text = ininombre + " " + apellido[0] + " " + apellidos + aniopublicacion;
+						citar.Text = ininombre + " " + apellido[0] + " " + jr + aniopublicacion;
 						apellidocita = citar.Text;
 					}
 					// This line sits outside the "No disponible" check, so the short surname is
@@ -460,17 +460,17 @@ namespace Valvotia
 						ininombreb = nombreb[0].Substring(0, 1).ToUpper() + " " + nombreb[1].Substring(0, 1).ToUpper() + ".";
 					}
 
-					string apellidoname = Convert.ToString(nn.dg1.Rows[0].Cells[3].Value);
-					string apellidonameb = Convert.ToString(nn.dg1.Rows[1].Cells[3].Value);
-					if (apellidoname == "JR")
+					string sufijo = Convert.ToString(nn.dg1.Rows[0].Cells[3].Value);
+					string sufijob = Convert.ToString(nn.dg1.Rows[1].Cells[3].Value);
+					if (sufijo == "JR")
 					{
-						apellidos = ", Jr. ";
+						jr = ", Jr. ";
 					}
-					if (apellidonameb == "JR")
+					if (sufijob == "JR")
 					{
-						apellidosa = ", Jr. ";
+						jrb = ", Jr. ";
 					}
-					citar.Text = ininombre + " " + apellido[0] + " " + apellidos + aniopublicacion + "y " + ininombreb + " " + apellidob[0] + " " + apellidosa + aniopublicaciona;
+					citar.Text = ininombre + " " + apellido[0] + " " + jr + aniopublicacion + "y " + ininombreb + " " + apellidob[0] + " " + jrb + aniopublicaciona;
 					apellidocita = citar.Text;
 					apellidocitasolo = apellido[0];
 				}
@@ -488,7 +488,6 @@ namespace Valvotia
 					string[] apellido = apellidosautor.Split(' ');
 					string inicialesnombre = Convert.ToString(nn.dg1.Rows[0].Cells[0].Value);
 					string[] nombre = inicialesnombre.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-					string aniopublicacion1 = Convert.ToString(nn.dg1.Rows[0].Cells[3].Value);
 					string ininombre = "";
 					if (nombre.Length == 1)
 					{
@@ -500,7 +499,7 @@ namespace Valvotia
 					}
 
 					// Escribimos el texto para la cita
-					citar.Text = ininombre + " " + apellido[0] + " " + apellidos + aniopublicacion;
+					citar.Text = ininombre + " " + apellido[0] + " " + jr + aniopublicacion;
 
 					aniopublicaciona = Convert.ToString(nn.dg1.Rows[0].Cells[2].Value);
 					if (aniopublicaciona != "")
@@ -515,15 +514,8 @@ namespace Valvotia
 					// authors, and row N-2 is the last author.
 					while (i < nn.dg1.Rows.Count - 2)
 					{
-						// Both branches set ", ", so every middle author is preceded by a comma.
-						if (i >= 1)
-						{
-							y = ", ";
-						}
-						else
-						{
-							y = ", ";
-						}
+						// Every middle author is preceded by a comma.
+						y = ", ";
 						string apellidosc = Convert.ToString(nn.dg1.Rows[i].Cells[1].Value);
 						string[] apellidoc = apellidosc.Split(' ');
 						string inicialesnombrec = Convert.ToString(nn.dg1.Rows[i].Cells[0].Value);
@@ -538,13 +530,13 @@ namespace Valvotia
 							ininombrec = nombrec[0].Substring(0, 1).ToUpper() + ". " + nombrec[1].Substring(0, 1).ToUpper() + ". ";
 						}
 						// Each author's suffix comes from its own row.
-						apellidosb = Convert.ToString(nn.dg1.Rows[i].Cells[3].Value);
-						apellidos = "";
-						if (apellidosb == "JR")
+						string sufijoc = Convert.ToString(nn.dg1.Rows[i].Cells[3].Value);
+						jr = "";
+						if (sufijoc == "JR")
 						{
-							apellidos = ", Jr. ";
+							jr = ", Jr. ";
 						}
-						citar.Text = citar.Text + y + ininombrec + " " + apellidoc[0] + " " + apellidos + aniopublicaciona ;
+						citar.Text = citar.Text + y + ininombrec + " " + apellidoc[0] + " " + jr + aniopublicaciona ;
 						i = i + 1;
 					}
 
