@@ -309,8 +309,6 @@ namespace Valvotia
 
             if (n == 1)
             {
-                int indexSeleccionado = e.Node.Index;
-                float altoTree = indexSeleccionado * 20;
                 // Root-level nodes keep the reference box read-only. Every deeper level below
                 // makes it editable.
                 citar.ReadOnly = true;
@@ -318,57 +316,27 @@ namespace Valvotia
             }
             if (n == 2)
             {
-                int indexCap = e.Node.Index;
-                int indexSeleccionado2 = e.Node.Parent.Index;
-                int indexSeleccionado = indexSeleccionado2 + indexCap;
-                float altoTree = indexSeleccionado * 20;
                 this.citar.ReadOnly = false;
 
             }
             if (n == 3)
             {
-                int indexCap = e.Node.Index;
-                int indexSeleccionado2 = e.Node.Parent.Index;
-                int indexSeleccionado3 = e.Node.Parent.Parent.Index;
-                int indexSeleccionado = indexSeleccionado2 + indexCap + indexSeleccionado3;
-                float altoTree = indexSeleccionado * 20;
                 this.citar.ReadOnly = false;
 
             }
 
             if (n == 4)
             {
-                int indexCap = e.Node.Index;
-                int indexSeleccionado2 = e.Node.Parent.Index;
-                int indexSeleccionado3 = e.Node.Parent.Parent.Index;
-                int indexSeleccionado4 = e.Node.Parent.Parent.Parent.Index;
-                int indexSeleccionado = indexSeleccionado2 + indexCap + indexSeleccionado3 + indexSeleccionado4;
-                float altoTree = indexSeleccionado * 20;
                 this.citar.ReadOnly = false;
 
             }
             if (n == 5)
             {
-                int indexCap = e.Node.Index;
-                int indexSeleccionado2 = e.Node.Parent.Index;
-                int indexSeleccionado3 = e.Node.Parent.Parent.Index;
-                int indexSeleccionado4 = e.Node.Parent.Parent.Parent.Index;
-                int indexSeleccionado5 = e.Node.Parent.Parent.Parent.Parent.Index;
-                int indexSeleccionado = indexSeleccionado2 + indexCap + indexSeleccionado3 + indexSeleccionado4 + indexSeleccionado5;
-                float altoTree = indexSeleccionado * 20;
                 this.citar.ReadOnly = false;
 
             }
             if (n == 6)
             {
-                int indexCap = e.Node.Index;
-                int indexSeleccionado2 = e.Node.Parent.Index;
-                int indexSeleccionado3 = e.Node.Parent.Parent.Index;
-                int indexSeleccionado4 = e.Node.Parent.Parent.Parent.Index;
-                int indexSeleccionado5 = e.Node.Parent.Parent.Parent.Parent.Index;
-                int indexSeleccionado6 = e.Node.Parent.Parent.Parent.Parent.Parent.Index;
-                int indexSeleccionado = indexSeleccionado2 + indexCap + indexSeleccionado3 + indexSeleccionado4 + indexSeleccionado5 + indexSeleccionado6;
-                float altoTree = indexSeleccionado * 20;
                 this.citar.ReadOnly = false;
 
             }
@@ -563,10 +531,10 @@ namespace Valvotia
 
         private void agregarCapítuloToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tituloo;
+            string titulo;
             string mensaje = "Seguro que deseas agregar un capítulo? (si lo agregas ya no lo puedes eliminar...)";
-            tituloo = "Capítulo ";
-            if (MessageBox.Show(mensaje, tituloo, MessageBoxButtons.OKCancel) == DialogResult.OK)
+            titulo = "Capítulo ";
+            if (MessageBox.Show(mensaje, titulo, MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
                 imagennodo = 0;
                 ntipo = "cap";
@@ -622,7 +590,7 @@ namespace Valvotia
         void tituloOK(NewNode n)
         {
              // Stays true only if no rule has already supplied the closing punctuation.
-             bool a = true;
+             bool faltapunto = true;
             // Copy and paste keep the title's rich formatting. This overwrites the clipboard.
             n.ttitulo.SelectAll();
             n.ttitulo.Copy();
@@ -637,23 +605,22 @@ namespace Valvotia
                 // esrevista and sinpunto are one-shot flags. They are reset here, so each applies
                 // to a single title.
                 n.esrevista = false;
-                a = false;
+                faltapunto = false;
             }
             if (n.sinpunto == true)
             {
                 citar.AppendText("");
                 n.sinpunto = false;
-                a = false;
+                faltapunto = false;
             }
-            // The text cannot be empty here, because a space was appended above. 63 is '?', and a
-            // title ending in it gets only a space, not ". ".
-            int ascii = System.Convert.ToInt16(this.citar.Text[this.citar.Text.Length - 1]);
-            if (ascii == 63)
+            // The text cannot be empty here, because a space was appended above. A title ending in
+            // '?' gets only a space, not ". ".
+            if (citar.Text[citar.Text.Length - 1] == '?')
             {
                 citar.AppendText(" ");
-                a = false;
+                faltapunto = false;
             }
-            if (a == true)
+            if (faltapunto == true)
             {
                 citar.AppendText(". ");
             }
@@ -664,13 +631,13 @@ namespace Valvotia
         /// </summary>
         void lugarOK()
         {
-            string toke = ": ";
-            string pu = ". ";
+            string separador = ": ";
+            string final = ". ";
             
             // Type 3_5 ends with a space instead of ". ".
             if (NewNode.tiporef == "3_5")
             {
-                pu = " ";
+                final = " ";
             }
             // These reference types drop the colon before the publisher and end with "." and no
             // space.
@@ -678,8 +645,8 @@ namespace Valvotia
                 NewNode.tiporef == "5_3" || NewNode.tiporef == "5_4" || NewNode.tiporef == "5_5" || NewNode.tiporef == "5_6" || NewNode.tiporef == "5_7" ||
                 NewNode.tiporef == "6_2" || NewNode.tiporef == "6_12" || NewNode.tiporef == "7_0" || NewNode.tiporef == "7_1")
             {
-                toke = "";
-                pu = ".";
+                separador = "";
+                final = ".";
             }
             if (NewNode.medicion != "")
             {
@@ -690,47 +657,47 @@ namespace Valvotia
 
             if (NewNode.mlugared == "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais == "No disponible")
             {
-                citar.AppendText(NewNode.medicion + " " + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + separador + NewNode.meditorial + final);
             }
 
             if (NewNode.mlugared == "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible")
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mpais + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mpais + separador + NewNode.meditorial + final);
             }
 
             if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais != "No disponible")
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + ", " + NewNode.mpais + separador + NewNode.meditorial + final);
             }
 
             if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais == "No disponible")
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + separador + NewNode.meditorial + final);
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible"))
             {
                 // Example: city Madrid, no state, country España and publisher X give " Madrid,
                 // España: X. " (starting with the empty edition).
-                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mpais + separador + NewNode.meditorial + final);
 
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais == "No disponible"))
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + separador + NewNode.meditorial + final);
 
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais != "No disponible"))
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + ", " + NewNode.mpais + toke +
-                                           NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + ", " + NewNode.mpais + separador +
+                                           NewNode.meditorial + final);
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais == "No disponible"))
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + separador + NewNode.meditorial + final);
             }
         }
         /// <summary>
@@ -738,14 +705,14 @@ namespace Valvotia
         /// </summary>
         void lugarOK2()
         {
-            string toke = ": ";
-            string pu = ". ";
+            string separador = ": ";
+            string final = ". ";
             if (NewNode.tiporef == "4_3" || NewNode.tiporef == "4_4" || NewNode.tiporef == "5_0" || NewNode.tiporef == "5_1" || NewNode.tiporef == "5_2" ||
                 NewNode.tiporef == "5_3" || NewNode.tiporef == "5_4" || NewNode.tiporef == "5_5" || NewNode.tiporef == "5_6" || NewNode.tiporef == "5_7" ||
                 NewNode.tiporef == "6_2" || NewNode.tiporef == "6_12" || NewNode.tiporef == "7_0" || NewNode.tiporef == "7_1")
             {
-                toke = "";
-                pu = ".";
+                separador = "";
+                final = ".";
             }
             if (NewNode.medicion != "")
             {
@@ -754,45 +721,45 @@ namespace Valvotia
             
             if (NewNode.mlugared == "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais == "No disponible")
             {
-                citar.AppendText(NewNode.medicion + " " + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + separador + NewNode.meditorial + final);
             }
 
             if (NewNode.mlugared == "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible")
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mpais + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mpais + separador + NewNode.meditorial + final);
             }
 
             if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais != "No disponible")
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + ", " + NewNode.mpais + separador + NewNode.meditorial + final);
             }
 
             if (NewNode.mlugared == "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais == "No disponible")
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mestado + separador + NewNode.meditorial + final);
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais != "No disponible"))
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mpais + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mpais + separador + NewNode.meditorial + final);
 
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado == "No disponible" && NewNode.mpais == "No disponible"))
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + separador + NewNode.meditorial + final);
 
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais != "No disponible"))
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + ", " + NewNode.mpais + toke +
-                                           NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + ", " + NewNode.mpais + separador +
+                                           NewNode.meditorial + final);
             }
 
             if ((NewNode.mlugared != "No disponible" && NewNode.mestado != "No disponible" && NewNode.mpais == "No disponible"))
             {
-                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + toke + NewNode.meditorial + pu);
+                citar.AppendText(NewNode.medicion + " " + NewNode.mlugared + ", " + NewNode.mestado + separador + NewNode.meditorial + final);
             }
         }
         }
