@@ -223,10 +223,10 @@ namespace Valvotia
                         // the new n-values. The root node is recreated with Name "-2" and the
                         // thesis name before Form1_Load adds the rest.
                         treeView1.Nodes.Clear();
-                        TreeNode newNode = new TreeNode();
-                        newNode.Name = "-2";
-                        newNode.Text = nombretesis;
-                        treeView1.Nodes.Add(newNode);
+                        TreeNode raiz = new TreeNode();
+                        raiz.Name = "-2";
+                        raiz.Text = nombretesis;
+                        treeView1.Nodes.Add(raiz);
 
                         Form1_Load(null, null);
                     }
@@ -360,10 +360,10 @@ namespace Valvotia
                         // The tree is rebuilt so the next pass finds the node at its swapped
                         // position.
                         treeView1.Nodes.Clear();
-                        TreeNode newNode = new TreeNode();
-                        newNode.Name = "-2";
-                        newNode.Text = nombretesis;
-                        treeView1.Nodes.Add(newNode);
+                        TreeNode raiz = new TreeNode();
+                        raiz.Name = "-2";
+                        raiz.Text = nombretesis;
+                        treeView1.Nodes.Add(raiz);
 
                         Form1_Load(null, null);
                     }
@@ -492,10 +492,10 @@ namespace Valvotia
                         datosregistro.Close();
 
                         treeView1.Nodes.Clear();
-                        TreeNode newNode = new TreeNode();
-                        newNode.Name = "-2";
-                        newNode.Text = nombretesis;
-                        treeView1.Nodes.Add(newNode);
+                        TreeNode raiz = new TreeNode();
+                        raiz.Name = "-2";
+                        raiz.Text = nombretesis;
+                        treeView1.Nodes.Add(raiz);
 
                         Form1_Load(null, null);
                     }
@@ -624,10 +624,10 @@ namespace Valvotia
                         datosregistro.Close();
 
                         treeView1.Nodes.Clear();
-                        TreeNode newNode = new TreeNode();
-                        newNode.Name = "-2";
-                        newNode.Text = nombretesis;
-                        treeView1.Nodes.Add(newNode);
+                        TreeNode raiz = new TreeNode();
+                        raiz.Name = "-2";
+                        raiz.Text = nombretesis;
+                        treeView1.Nodes.Add(raiz);
 
                         Form1_Load(null, null);
                     }

@@ -103,7 +103,7 @@ namespace Valvotia
         /// Recursivamente copia en TESISCOMPLETA sólo el CONTENIDO del texto de los nodos
         /// de la investigación
 		/// </summary>
-        private void PrintRecursive2(TreeNode treeNode)
+        private void PrintRecursive(TreeNode treeNode)
         {
             string camino;
             camino = "c:\\valritec\\texto" + numeroinvestigacion + "\\";
@@ -142,7 +142,7 @@ namespace Valvotia
             // pre-order.
             foreach (TreeNode tn in treeNode.Nodes)
             {
-                PrintRecursive2(tn);
+                PrintRecursive(tn);
             }
         }
         private void CallRecursive(TreeView treeView)
@@ -153,7 +153,7 @@ namespace Valvotia
             // appears in the final document.
             foreach (TreeNode n in nodes)
             {
-                PrintRecursive2(n);
+                PrintRecursive(n);
             }
         }
         private void button11_Click(object sender, EventArgs e)
@@ -166,10 +166,8 @@ namespace Valvotia
             tesiscompleta.AppendText("\n\r");
             tesiscompleta.SelectionFont = Fuentetexto.Font ;
             CallRecursive(treeView1);
-            int j = -1;
-            int i = 0;
-
-            j = 9;
+            int j;
+            int i;
             Clipboard.Clear();
             tesiscompleta.AppendText("\n\r"); tesiscompleta.AppendText("\n\r");
             tesiscompleta.SelectionFont = Fuentetitulo.Font;
@@ -186,7 +184,7 @@ namespace Valvotia
             datosregistroadap1.Fill(datostabla2);
             datosregistro1.Close();
             dataGridView1.DataSource = datostabla2;
-            for (i = 0; i < Convert.ToInt16(datostabla2.Rows.Count); i++)
+            for (i = 0; i < datostabla2.Rows.Count; i++)
             {
                 // Column 8 of the row holds the number used in the reference file name
                 // r<number>.doc. Changing the table's column order changes which value is read
@@ -214,14 +212,14 @@ namespace Valvotia
                 }
             }
                        
-            string camino3;
-            camino3 = "C:\\valritec\\texto" + numeroinvestigacion;
-            camino3 += "\\tesiscompleta.doc";
+            string caminotesis;
+            caminotesis = "C:\\valritec\\texto" + numeroinvestigacion;
+            caminotesis += "\\tesiscompleta.doc";
             // The assembled document is saved as rich text under a .doc name, inside the same
             // investigation folder as the node files.
-            tesiscompleta.SaveFile(camino3, RichTextBoxStreamType.RichText);
+            tesiscompleta.SaveFile(caminotesis, RichTextBoxStreamType.RichText);
           
-            process1.StartInfo.FileName = camino3;
+            process1.StartInfo.FileName = caminotesis;
             // Starting the file path opens it with whatever program the system associates with
             // .doc.
             process1.Start();
@@ -363,13 +361,13 @@ namespace Valvotia
                     datosregistro.Close();
                     
                     // The tree is rebuilt from scratch. The root node must get Name "-2" before
-                    // Form1_Load runs, because PrintRecursive2 prints a node with that name in the
+                    // Form1_Load runs, because PrintRecursive prints a node with that name in the
                     // title font.
                     treeView1.Nodes.Clear();
-                    TreeNode texto = new TreeNode();
-                    texto.Name = "-2";
-                    texto.Text = nombretesis;
-                    treeView1.Nodes.Add(texto);
+                    TreeNode raiz = new TreeNode();
+                    raiz.Name = "-2";
+                    raiz.Text = nombretesis;
+                    treeView1.Nodes.Add(raiz);
                     Form1_Load(null, null);
                 }
                 try
@@ -474,10 +472,10 @@ namespace Valvotia
                     datosregistro.Close();
 
                     treeView1.Nodes.Clear();
-                    TreeNode texto = new TreeNode();
-                    texto.Name = "-2";
-                    texto.Text = nombretesis;
-                    treeView1.Nodes.Add(texto);
+                    TreeNode raiz = new TreeNode();
+                    raiz.Name = "-2";
+                    raiz.Text = nombretesis;
+                    treeView1.Nodes.Add(raiz);
                     Form1_Load(null, null);
                 }
                 try
@@ -581,10 +579,10 @@ namespace Valvotia
                     datosregistro.Close();
 
                     treeView1.Nodes.Clear();
-                    TreeNode texto = new TreeNode();
-                    texto.Name = "-2";
-                    texto.Text = nombretesis;
-                    treeView1.Nodes.Add(texto);
+                    TreeNode raiz = new TreeNode();
+                    raiz.Name = "-2";
+                    raiz.Text = nombretesis;
+                    treeView1.Nodes.Add(raiz);
                     Form1_Load(null, null);
                 }
                 try
@@ -691,10 +689,10 @@ namespace Valvotia
                     datosregistro.Close();
 
                     treeView1.Nodes.Clear();
-                    TreeNode texto = new TreeNode();
-                    texto.Name = "-2";
-                    texto.Text = nombretesis;
-                    treeView1.Nodes.Add(texto);
+                    TreeNode raiz = new TreeNode();
+                    raiz.Name = "-2";
+                    raiz.Text = nombretesis;
+                    treeView1.Nodes.Add(raiz);
                     Form1_Load(null, null);
                 }
                 try
