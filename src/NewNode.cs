@@ -739,10 +739,10 @@
 			}
 			private void llenarcombonombreautor()
 			{
-				string sqlpruebacombo = "select regnombreautor from tablanombreautor";
+				string consulta = "select regnombreautor from tablanombreautor";
 				datosregistro = new OleDbConnection(conexion);
 				datosregistro.Open();
-				datosregistroadap = new OleDbDataAdapter(sqlpruebacombo, datosregistro);
+				datosregistroadap = new OleDbDataAdapter(consulta, datosregistro);
 				// The DataTable is shared with the leave handler, so it is cleared before each
 				// fill to keep rows from piling up.
 				datostablanombreautor.Clear();
@@ -765,10 +765,10 @@
 			void cbnombreautor1_Leave_1(object sender, EventArgs e)
 			{
 				llenarcombonombreautor();
-				string sqlpruebacombo = "select regnombreautor from tablanombreautor where regnombreautor = ?";
+				string consulta = "select regnombreautor from tablanombreautor where regnombreautor = ?";
 				datosregistro = new OleDbConnection(conexion);
 				datosregistro.Open();
-				datosregistroadap = new OleDbDataAdapter(sqlpruebacombo, datosregistro);
+				datosregistroadap = new OleDbDataAdapter(consulta, datosregistro);
 				datosregistroadap.SelectCommand.Parameters.AddWithValue("@regnombreautor", cbnombreautor1.Text);
 				datostablanombreautor.Clear();
 				datosregistroadap.Fill(datostablanombreautor);
@@ -777,10 +777,10 @@
 				{
 					// Fill runs the insert through the adapter's select command; it returns no
 					// rows, so the shared DataTable is left empty afterwards.
-					sqlpruebacombo = "insert into tablanombreautor (regnombreautor) values (?)";
+					consulta = "insert into tablanombreautor (regnombreautor) values (?)";
 					datosregistro = new OleDbConnection(conexion);
 					datosregistro.Open();
-					datosregistroadap = new OleDbDataAdapter(sqlpruebacombo, datosregistro);
+					datosregistroadap = new OleDbDataAdapter(consulta, datosregistro);
 					datosregistroadap.SelectCommand.Parameters.AddWithValue("@regnombreautor", cbnombreautor1.Text);
 					datostablanombreautor.Clear();
 					datosregistroadap.Fill(datostablanombreautor);
@@ -790,10 +790,10 @@
 
 			private void llenarcomboapellidoautor()
 			{
-				string sqlpruebacombo1 = "select regapellidosautor from tablaapellidosautor";
+				string consulta = "select regapellidosautor from tablaapellidosautor";
 				datosregistro = new OleDbConnection(conexion);
 				datosregistro.Open();
-				datosregistroadap = new OleDbDataAdapter(sqlpruebacombo1, datosregistro);
+				datosregistroadap = new OleDbDataAdapter(consulta, datosregistro);
 				datostablaapellidoautor1.Clear();
 				datosregistroadap.Fill(datostablaapellidoautor1);
 				datosregistro.Close();
@@ -811,20 +811,20 @@
 			void cbapellidos1_Leave_1(object sender, EventArgs e)
 			{
 				llenarcomboapellidoautor();
-				string sqlpruebacombo1 = "select regapellidosautor from tablaapellidosautor where regapellidosautor = ?";
+				string consulta = "select regapellidosautor from tablaapellidosautor where regapellidosautor = ?";
 				datosregistro = new OleDbConnection(conexion);
 				datosregistro.Open();
-				datosregistroadap = new OleDbDataAdapter(sqlpruebacombo1, datosregistro);
+				datosregistroadap = new OleDbDataAdapter(consulta, datosregistro);
 				datosregistroadap.SelectCommand.Parameters.AddWithValue("@regapellidosautor", cbapellidos1.Text);
 				datostablaapellidoautor1.Clear();
 				datosregistroadap.Fill(datostablaapellidoautor1);
 				datosregistro.Close();
 				if (datostablaapellidoautor1.Rows.Count == 0)
 				{
-					sqlpruebacombo1 = "insert into tablaapellidosautor (regapellidosautor) values (?)";
+					consulta = "insert into tablaapellidosautor (regapellidosautor) values (?)";
 					datosregistro = new OleDbConnection(conexion);
 					datosregistro.Open();
-					datosregistroadap = new OleDbDataAdapter(sqlpruebacombo1, datosregistro);
+					datosregistroadap = new OleDbDataAdapter(consulta, datosregistro);
 					datosregistroadap.SelectCommand.Parameters.AddWithValue("@regapellidosautor", cbapellidos1.Text);
 					datostablaapellidoautor1.Clear();
 					datosregistroadap.Fill(datostablaapellidoautor1);

@@ -37,112 +37,112 @@ namespace Valvotia.Properties
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("camara1", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("camara1", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap camara11
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("camara11", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("camara11", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap eliminar
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("eliminar", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("eliminar", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap flechaabajo
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("flechaabajo", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("flechaabajo", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap flecharriba
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("flecharriba", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("flecharriba", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap logo_valritec
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("logo_valritec", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("logo_valritec", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap logosisi
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("logosisi", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("logosisi", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap logosisi1
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("logosisi1", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("logosisi1", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap logosisiok
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("logosisiok", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("logosisiok", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap marcaregistrada
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("marcaregistrada", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("marcaregistrada", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap ref1
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("ref1", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("ref1", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap tesis_01
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("tesis_01", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("tesis_01", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap tesis_02
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("tesis_02", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("tesis_02", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 		internal static System.Drawing.Bitmap tesis_021
 		{
 			get
 			{
-				object @object = Resources.ResourceManager.GetObject("tesis_021", Resources.resourceCulture);
-				return (System.Drawing.Bitmap)@object;
+				object obj = Resources.ResourceManager.GetObject("tesis_021", Resources.resourceCulture);
+				return (System.Drawing.Bitmap)obj;
 			}
 		}
 	}
